@@ -731,6 +731,86 @@ namespace ASP {
             @__ctrl.Text = "2nd Floor";
             return @__ctrl;
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control349(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            global::System.Web.UI.WebControls.ListItem @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control351();
+            __ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.ListItem @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control352();
+            __ctrl.Add(@__ctrl2);
+            global::System.Web.UI.WebControls.ListItem @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control353();
+            __ctrl.Add(@__ctrl3);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.DropDownList __BuildControl__control350() {
+            global::System.Web.UI.WebControls.DropDownList @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
+            @__ctrl.TemplateControl = this;
+            global::System.Web.UI.WebControls.DropDownList @__ctrl1 = @__ctrl;
+            @__ctrl1.ApplyStyleSheetSkin(this.Page);
+            global::System.Web.UI.WebControls.DropDownList @__ctrl2 = @__ctrl;
+            @__ctrl2.ID = "ddlflooredit";
+            global::System.Web.UI.WebControls.DropDownList @__ctrl3 = @__ctrl;
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl3)).SetAttribute("style", "width: 100px;");
+            this.__BuildControl__control349(@__ctrl.Items);
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control345(global::System.Web.UI.Control __ctrl) {
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control346();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.WebControls.Label @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control347();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control348();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::System.Web.UI.WebControls.DropDownList @__ctrl4;
+            @__ctrl4 = this.__BuildControl__control350();
+            @__parser.AddParsedSubObject(@__ctrl4);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.DataBoundLiteralControl __BuildControl__control355() {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.DataBoundLiteralControl(2, 1);
+            @__ctrl.TemplateControl = this;
+            @__ctrl.SetStaticString(0, "\r\n                                            ");
+            @__ctrl.SetStaticString(1, "\r\n                                        ");
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control355);
+            return @__ctrl;
+        }
+        
+        public void __DataBind__control355(object sender, System.EventArgs e) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl = ((global::System.Web.UI.DataBoundLiteralControl)(sender));
+            global::System.Web.UI.IDataItemContainer Container = ((global::System.Web.UI.IDataItemContainer)(__ctrl.BindingContainer));
+            @__ctrl.SetDataBoundString(0, System.Convert.ToString(Eval("floor"), System.Globalization.CultureInfo.CurrentCulture));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control354(global::System.Web.UI.Control __ctrl) {
+            global::System.Web.UI.DataBoundLiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control355();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.TemplateField __BuildControl__control344() {
+            global::System.Web.UI.WebControls.TemplateField @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.TemplateField();
+            @__ctrl.EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control345), null);
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control354), null);
+            @__ctrl.HeaderText = "Floor";
+            return @__ctrl;
+        }
     }
 }
 

@@ -16,7 +16,6 @@ namespace ASP {
             // filled on binding, but its value is not returned through this column's template.
             System.Web.UI.ITemplate @__template_EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control401), null);
             System.Web.UI.ITemplate @__template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control404), null);
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__ctrl.EditItemTemplate = @__template_EditItemTemplate;
             @__ctrl.ItemTemplate = @__template_ItemTemplate;
             
@@ -184,7 +183,6 @@ namespace ASP {
             // null and returns nothing.
             System.Web.UI.ITemplate @__template_EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control407), new System.Web.UI.ExtractTemplateValuesMethod(this.@__ExtractValues__control407));
             System.Web.UI.ITemplate @__template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control415), null);
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__ctrl.EditItemTemplate = @__template_EditItemTemplate;
             @__ctrl.ItemTemplate = @__template_ItemTemplate;
             
@@ -1160,7 +1158,6 @@ namespace ASP {
             // update. The display template is read-only.
             System.Web.UI.ITemplate @__template_EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control418), new System.Web.UI.ExtractTemplateValuesMethod(this.@__ExtractValues__control418));
             System.Web.UI.ITemplate @__template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control426), null);
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__ctrl.EditItemTemplate = @__template_EditItemTemplate;
             @__ctrl.ItemTemplate = @__template_ItemTemplate;
             
@@ -1587,7 +1584,6 @@ namespace ASP {
             // ddlunderwarrantyedit is returned through two-way binding from this column.
             System.Web.UI.ITemplate @__template_EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control429), null);
             System.Web.UI.ITemplate @__template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control438), null);
-            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__ctrl.EditItemTemplate = @__template_EditItemTemplate;
             @__ctrl.ItemTemplate = @__template_ItemTemplate;
             
@@ -1779,6 +1775,26 @@ namespace ASP {
             
 #line default
 #line hidden
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl @__BuildControl__control402() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                            ");
+            @__ctrl.TemplateControl = this;
+            return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.WebControls.TextBox @__BuildControl__control403() {
+            System.Web.UI.WebControls.TextBox @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.TextBox();
+            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txtitem_purchase_priceedit";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 90px;");
+            @__ctrl.DataBinding += new System.EventHandler(this.@__DataBinding__control403);
+            return @__ctrl;
         }
     }
 }

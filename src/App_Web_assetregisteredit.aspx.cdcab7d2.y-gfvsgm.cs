@@ -31,6 +31,8 @@ namespace ASP {
         /// </summary>
         private static object @__fileDependencies;
         
+        private static System.Reflection.MethodInfo @__PageInspector_SetTraceDataMethod = global::ASP.assetregisteredit_aspx.@__PageInspector_LoadHelper("SetTraceData");
+        
         /// <summary>
         /// DebuggerNonUserCode makes the debugger step over this constructor and the build methods
         /// below when only user code is being debugged.
@@ -1883,6 +1885,862 @@ namespace ASP {
             parameters[4] = true;
             __PageInspector_SetTraceData(parameters);
             return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.BoundField @__BuildControl__control356() {
+            global::System.Web.UI.WebControls.BoundField @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.BoundField();
+            @__ctrl.DataField = "installed_bmname";
+            @__ctrl.HeaderText = "Located Building";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.BoundField @__BuildControl__control357() {
+            global::System.Web.UI.WebControls.BoundField @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.BoundField();
+            @__ctrl.DataField = "item_type";
+            @__ctrl.HeaderText = "Item Nature";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.BoundField @__BuildControl__control358() {
+            global::System.Web.UI.WebControls.BoundField @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.BoundField();
+            @__ctrl.DataField = "door_no";
+            @__ctrl.HeaderText = "Door No";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.BoundField @__BuildControl__control359() {
+            global::System.Web.UI.WebControls.BoundField @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.BoundField();
+            @__ctrl.DataField = "id";
+            @__ctrl.HeaderText = "ID";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.BoundField @__BuildControl__control360() {
+            global::System.Web.UI.WebControls.BoundField @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.BoundField();
+            @__ctrl.DataField = "section_name";
+            @__ctrl.HeaderText = "Section";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.BoundField @__BuildControl__control361() {
+            global::System.Web.UI.WebControls.BoundField @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.BoundField();
+            @__ctrl.DataField = "installed_floor";
+            @__ctrl.HeaderText = "Floor";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.CommandField @__BuildControl__control362() {
+            global::System.Web.UI.WebControls.CommandField @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.CommandField();
+            @__ctrl.ShowSelectButton = true;
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControl__control276(System.Web.UI.WebControls.DataControlFieldCollection @__ctrl) {
+            global::System.Web.UI.WebControls.TemplateField @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control277();
+            @__ctrl.Add(@__ctrl1);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl2;
+            @__ctrl2 = this.@__BuildControl__control284();
+            @__ctrl.Add(@__ctrl2);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl3;
+            @__ctrl3 = this.@__BuildControl__control305();
+            @__ctrl.Add(@__ctrl3);
+            global::System.Web.UI.WebControls.BoundField @__ctrl4;
+            @__ctrl4 = this.@__BuildControl__control356();
+            @__ctrl.Add(@__ctrl4);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl5;
+            @__ctrl5 = this.@__BuildControl__control311();
+            @__ctrl.Add(@__ctrl5);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl6;
+            @__ctrl6 = this.@__BuildControl__control317();
+            @__ctrl.Add(@__ctrl6);
+            global::System.Web.UI.WebControls.BoundField @__ctrl7;
+            @__ctrl7 = this.@__BuildControl__control357();
+            @__ctrl.Add(@__ctrl7);
+            global::System.Web.UI.WebControls.BoundField @__ctrl8;
+            @__ctrl8 = this.@__BuildControl__control358();
+            @__ctrl.Add(@__ctrl8);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl9;
+            @__ctrl9 = this.@__BuildControl__control323();
+            @__ctrl.Add(@__ctrl9);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl10;
+            @__ctrl10 = this.@__BuildControl__control329();
+            @__ctrl.Add(@__ctrl10);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl11;
+            @__ctrl11 = this.@__BuildControl__control344();
+            @__ctrl.Add(@__ctrl11);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl12;
+            @__ctrl12 = this.@__BuildControl__control400();
+            @__ctrl.Add(@__ctrl12);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl13;
+            @__ctrl13 = this.@__BuildControl__control406();
+            @__ctrl.Add(@__ctrl13);
+            global::System.Web.UI.WebControls.BoundField @__ctrl14;
+            @__ctrl14 = this.@__BuildControl__control359();
+            @__ctrl.Add(@__ctrl14);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl15;
+            @__ctrl15 = this.@__BuildControl__control417();
+            @__ctrl.Add(@__ctrl15);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl16;
+            @__ctrl16 = this.@__BuildControl__control428();
+            @__ctrl.Add(@__ctrl16);
+            global::System.Web.UI.WebControls.BoundField @__ctrl17;
+            @__ctrl17 = this.@__BuildControl__control360();
+            @__ctrl.Add(@__ctrl17);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl18;
+            @__ctrl18 = this.@__BuildControl__control440();
+            @__ctrl.Add(@__ctrl18);
+            global::System.Web.UI.WebControls.BoundField @__ctrl19;
+            @__ctrl19 = this.@__BuildControl__control361();
+            @__ctrl.Add(@__ctrl19);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl20;
+            @__ctrl20 = this.@__BuildControl__control451();
+            @__ctrl.Add(@__ctrl20);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl21;
+            @__ctrl21 = this.@__BuildControl__control462();
+            @__ctrl.Add(@__ctrl21);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl22;
+            @__ctrl22 = this.@__BuildControl__control473();
+            @__ctrl.Add(@__ctrl22);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl23;
+            @__ctrl23 = this.@__BuildControl__control484();
+            @__ctrl.Add(@__ctrl23);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl24;
+            @__ctrl24 = this.@__BuildControl__control495();
+            @__ctrl.Add(@__ctrl24);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl25;
+            @__ctrl25 = this.@__BuildControl__control508();
+            @__ctrl.Add(@__ctrl25);
+            global::System.Web.UI.WebControls.TemplateField @__ctrl26;
+            @__ctrl26 = this.@__BuildControl__control519();
+            @__ctrl.Add(@__ctrl26);
+            global::System.Web.UI.WebControls.CommandField @__ctrl27;
+            @__ctrl27 = this.@__BuildControl__control362();
+            @__ctrl.Add(@__ctrl27);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.GridView @__BuildControlGridView2() {
+            global::System.Web.UI.WebControls.GridView @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.GridView();
+            this.GridView2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GridView2";
+            @__ctrl.CssClass = "myGridStyle";
+            @__ctrl.AutoGenerateColumns = false;
+            @__ctrl.AllowPaging = true;
+            @__ctrl.PageSize = 10;
+            this.@__BuildControl__control276(@__ctrl.Columns);
+            @__ctrl.SelectedIndexChanged -= new System.EventHandler(this.GridView2_SelectedIndexChanged);
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.GridView2_SelectedIndexChanged);
+            @__ctrl.PageIndexChanging -= new System.Web.UI.WebControls.GridViewPageEventHandler(this.GridView2_PageIndexChanging);
+            @__ctrl.PageIndexChanging += new System.Web.UI.WebControls.GridViewPageEventHandler(this.GridView2_PageIndexChanging);
+            @__ctrl.RowCommand -= new System.Web.UI.WebControls.GridViewCommandEventHandler(this.rowCommit);
+            @__ctrl.RowCommand += new System.Web.UI.WebControls.GridViewCommandEventHandler(this.rowCommit);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControllbldoorNo() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbldoorNo = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lbldoorNo";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControllblitem_type() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lblitem_type = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblitem_type";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControllblid() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lblid = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblid";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControllbllocBuilding() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbllocBuilding = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lbllocBuilding";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControllblLocFloor() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lblLocFloor = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblLocFloor";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControllblsectalloc() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lblsectalloc = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblsectalloc";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.GridView @__BuildControlGridView1() {
+            global::System.Web.UI.WebControls.GridView @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.GridView();
+            this.GridView1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "GridView1";
+            @__ctrl.CssClass = "myGridStyle";
+            @__ctrl.AutoGenerateSelectButton = true;
+            @__ctrl.AllowPaging = true;
+            @__ctrl.RowCreated -= new System.Web.UI.WebControls.GridViewRowEventHandler(this.GridView1_RowCreated);
+            @__ctrl.RowCreated += new System.Web.UI.WebControls.GridViewRowEventHandler(this.GridView1_RowCreated);
+            @__ctrl.PageIndexChanging -= new System.Web.UI.WebControls.GridViewPageEventHandler(this.GridView1_PageIndexChanging);
+            @__ctrl.PageIndexChanging += new System.Web.UI.WebControls.GridViewPageEventHandler(this.GridView1_PageIndexChanging);
+            @__ctrl.SelectedIndexChanged -= new System.EventHandler(this.GridView1_SelectedIndexChanged);
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.GridView1_SelectedIndexChanged);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControllbllocatedbm() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lbllocatedbm = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lbllocatedbm";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControllblsectname() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lblsectname = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblsectname";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button @__BuildControlbtnClose() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btnClose = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnClose";
+            @__ctrl.Text = "Close";
+            @__ctrl.Click -= new System.EventHandler(this.btnClose_Click);
+            @__ctrl.Click += new System.EventHandler(this.btnClose_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.View @__BuildControl__control363() {
+            global::System.Web.UI.WebControls.View @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.View();
+            global::System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = this.@__BuildControllblid();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.WebControls.Label @__ctrl2;
+            @__ctrl2 = this.@__BuildControllbllocBuilding();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.WebControls.Label @__ctrl3;
+            @__ctrl3 = this.@__BuildControllblLocFloor();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::System.Web.UI.WebControls.Label @__ctrl4;
+            @__ctrl4 = this.@__BuildControllblsectalloc();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.View @__BuildControl__control364() {
+            global::System.Web.UI.WebControls.View @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.View();
+            global::System.Web.UI.WebControls.GridView @__ctrl1;
+            @__ctrl1 = this.@__BuildControlGridView1();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.WebControls.Label @__ctrl2;
+            @__ctrl2 = this.@__BuildControllbllocatedbm();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.WebControls.Label @__ctrl3;
+            @__ctrl3 = this.@__BuildControllblsectname();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::System.Web.UI.WebControls.Button @__ctrl4;
+            @__ctrl4 = this.@__BuildControlbtnClose();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.MultiView @__BuildControlMultiView1() {
+            global::System.Web.UI.WebControls.MultiView @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.MultiView();
+            this.MultiView1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "MultiView1";
+            global::System.Web.UI.WebControls.View @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control363();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.WebControls.View @__ctrl2;
+            @__ctrl2 = this.@__BuildControl__control364();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Label @__BuildControllblModalpop() {
+            global::System.Web.UI.WebControls.Label @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Label();
+            this.lblModalpop = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "lblModalpop";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control530() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = "Choose a building and a floor first.";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button @__BuildControlButtonOk() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.ButtonOk = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ButtonOk";
+            @__ctrl.Text = "OK";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button @__BuildControlbtnPopupClose() {
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Button();
+            this.btnPopupClose = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnPopupClose";
+            @__ctrl.Text = "Close";
+            @__ctrl.Click -= new System.EventHandler(this.btnclose_Click);
+            @__ctrl.Click += new System.EventHandler(this.btnclose_Click);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Panel @__BuildControlPanel1() {
+            global::System.Web.UI.WebControls.Panel @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.Panel();
+            this.Panel1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Panel1";
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control530();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.WebControls.Button @__ctrl2;
+            @__ctrl2 = this.@__BuildControlButtonOk();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.WebControls.Button @__ctrl3;
+            @__ctrl3 = this.@__BuildControlbtnPopupClose();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private AjaxControlToolkit.ModalPopupExtender @__BuildControladjModalPopup() {
+            AjaxControlToolkit.ModalPopupExtender @__ctrl;
+            @__ctrl = new AjaxControlToolkit.ModalPopupExtender();
+            this.adjModalPopup = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "adjModalPopup";
+            @__ctrl.TargetControlID = "lblModalpop";
+            @__ctrl.PopupControlID = "Panel1";
+            @__ctrl.BackgroundCssClass = "modalBackground";
+            @__ctrl.OkControlID = "ButtonOk";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control533() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"
+		</div>
+	</div>
+";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl @__BuildControl__control534() {
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl();
+            @__ctrl.Text = @"
+</body>
+</html>
+";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlForm @__BuildControlform1() {
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "form1";
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control18();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.ScriptManager @__ctrl2;
+            @__ctrl2 = this.@__BuildControlScriptManager_1();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.@__BuildControl__control19();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl4;
+            @__ctrl4 = this.@__BuildControlSpan1();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            global::System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.@__BuildControl__control21();
+            @__parser.AddParsedSubObject(@__ctrl5);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl6;
+            @__ctrl6 = this.@__BuildControlSpan2();
+            @__parser.AddParsedSubObject(@__ctrl6);
+            global::System.Web.UI.LiteralControl @__ctrl7;
+            @__ctrl7 = this.@__BuildControl__control23();
+            @__parser.AddParsedSubObject(@__ctrl7);
+            global::System.Web.UI.LiteralControl @__ctrl8;
+            @__ctrl8 = this.@__BuildControl__control24();
+            @__parser.AddParsedSubObject(@__ctrl8);
+            global::System.Web.UI.WebControls.LinkButton @__ctrl9;
+            @__ctrl9 = this.@__BuildControllinkLogout();
+            @__parser.AddParsedSubObject(@__ctrl9);
+            global::System.Web.UI.LiteralControl @__ctrl10;
+            @__ctrl10 = this.@__BuildControl__control26();
+            @__parser.AddParsedSubObject(@__ctrl10);
+            global::System.Web.UI.LiteralControl @__ctrl11;
+            @__ctrl11 = this.@__BuildControl__control27();
+            @__parser.AddParsedSubObject(@__ctrl11);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl12;
+            @__ctrl12 = this.@__BuildControlA17();
+            @__parser.AddParsedSubObject(@__ctrl12);
+            global::System.Web.UI.LiteralControl @__ctrl13;
+            @__ctrl13 = this.@__BuildControl__control29();
+            @__parser.AddParsedSubObject(@__ctrl13);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl14;
+            @__ctrl14 = this.@__BuildControlA38();
+            @__parser.AddParsedSubObject(@__ctrl14);
+            global::System.Web.UI.LiteralControl @__ctrl15;
+            @__ctrl15 = this.@__BuildControl__control31();
+            @__parser.AddParsedSubObject(@__ctrl15);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl16;
+            @__ctrl16 = this.@__BuildControlA39();
+            @__parser.AddParsedSubObject(@__ctrl16);
+            global::System.Web.UI.LiteralControl @__ctrl17;
+            @__ctrl17 = this.@__BuildControl__control33();
+            @__parser.AddParsedSubObject(@__ctrl17);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl18;
+            @__ctrl18 = this.@__BuildControlA48();
+            @__parser.AddParsedSubObject(@__ctrl18);
+            global::System.Web.UI.LiteralControl @__ctrl19;
+            @__ctrl19 = this.@__BuildControl__control35();
+            @__parser.AddParsedSubObject(@__ctrl19);
+            global::System.Web.UI.LiteralControl @__ctrl20;
+            @__ctrl20 = this.@__BuildControl__control36();
+            @__parser.AddParsedSubObject(@__ctrl20);
+            global::System.Web.UI.LiteralControl @__ctrl21;
+            @__ctrl21 = this.@__BuildControl__control37();
+            @__parser.AddParsedSubObject(@__ctrl21);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl22;
+            @__ctrl22 = this.@__BuildControldd92();
+            @__parser.AddParsedSubObject(@__ctrl22);
+            global::System.Web.UI.LiteralControl @__ctrl23;
+            @__ctrl23 = this.@__BuildControl__control39();
+            @__parser.AddParsedSubObject(@__ctrl23);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl24;
+            @__ctrl24 = this.@__BuildControlLi2();
+            @__parser.AddParsedSubObject(@__ctrl24);
+            global::System.Web.UI.LiteralControl @__ctrl25;
+            @__ctrl25 = this.@__BuildControl__control55();
+            @__parser.AddParsedSubObject(@__ctrl25);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl26;
+            @__ctrl26 = this.@__BuildControlLi3();
+            @__parser.AddParsedSubObject(@__ctrl26);
+            global::System.Web.UI.LiteralControl @__ctrl27;
+            @__ctrl27 = this.@__BuildControl__control61();
+            @__parser.AddParsedSubObject(@__ctrl27);
+            global::System.Web.UI.LiteralControl @__ctrl28;
+            @__ctrl28 = this.@__BuildControl__control62();
+            @__parser.AddParsedSubObject(@__ctrl28);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl29;
+            @__ctrl29 = this.@__BuildControlA555();
+            @__parser.AddParsedSubObject(@__ctrl29);
+            global::System.Web.UI.LiteralControl @__ctrl30;
+            @__ctrl30 = this.@__BuildControl__control64();
+            @__parser.AddParsedSubObject(@__ctrl30);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl31;
+            @__ctrl31 = this.@__BuildControlA556();
+            @__parser.AddParsedSubObject(@__ctrl31);
+            global::System.Web.UI.LiteralControl @__ctrl32;
+            @__ctrl32 = this.@__BuildControl__control66();
+            @__parser.AddParsedSubObject(@__ctrl32);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl33;
+            @__ctrl33 = this.@__BuildControlA557();
+            @__parser.AddParsedSubObject(@__ctrl33);
+            global::System.Web.UI.LiteralControl @__ctrl34;
+            @__ctrl34 = this.@__BuildControl__control68();
+            @__parser.AddParsedSubObject(@__ctrl34);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl35;
+            @__ctrl35 = this.@__BuildControlA558();
+            @__parser.AddParsedSubObject(@__ctrl35);
+            global::System.Web.UI.LiteralControl @__ctrl36;
+            @__ctrl36 = this.@__BuildControl__control70();
+            @__parser.AddParsedSubObject(@__ctrl36);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl37;
+            @__ctrl37 = this.@__BuildControlA559();
+            @__parser.AddParsedSubObject(@__ctrl37);
+            global::System.Web.UI.LiteralControl @__ctrl38;
+            @__ctrl38 = this.@__BuildControl__control72();
+            @__parser.AddParsedSubObject(@__ctrl38);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl39;
+            @__ctrl39 = this.@__BuildControlA560();
+            @__parser.AddParsedSubObject(@__ctrl39);
+            global::System.Web.UI.LiteralControl @__ctrl40;
+            @__ctrl40 = this.@__BuildControl__control74();
+            @__parser.AddParsedSubObject(@__ctrl40);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl41;
+            @__ctrl41 = this.@__BuildControlA561();
+            @__parser.AddParsedSubObject(@__ctrl41);
+            global::System.Web.UI.LiteralControl @__ctrl42;
+            @__ctrl42 = this.@__BuildControl__control76();
+            @__parser.AddParsedSubObject(@__ctrl42);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl43;
+            @__ctrl43 = this.@__BuildControlA562();
+            @__parser.AddParsedSubObject(@__ctrl43);
+            global::System.Web.UI.LiteralControl @__ctrl44;
+            @__ctrl44 = this.@__BuildControl__control78();
+            @__parser.AddParsedSubObject(@__ctrl44);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl45;
+            @__ctrl45 = this.@__BuildControlA563();
+            @__parser.AddParsedSubObject(@__ctrl45);
+            global::System.Web.UI.LiteralControl @__ctrl46;
+            @__ctrl46 = this.@__BuildControl__control80();
+            @__parser.AddParsedSubObject(@__ctrl46);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl47;
+            @__ctrl47 = this.@__BuildControlA564();
+            @__parser.AddParsedSubObject(@__ctrl47);
+            global::System.Web.UI.LiteralControl @__ctrl48;
+            @__ctrl48 = this.@__BuildControl__control82();
+            @__parser.AddParsedSubObject(@__ctrl48);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl49;
+            @__ctrl49 = this.@__BuildControlA565();
+            @__parser.AddParsedSubObject(@__ctrl49);
+            global::System.Web.UI.LiteralControl @__ctrl50;
+            @__ctrl50 = this.@__BuildControl__control84();
+            @__parser.AddParsedSubObject(@__ctrl50);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl51;
+            @__ctrl51 = this.@__BuildControlA566();
+            @__parser.AddParsedSubObject(@__ctrl51);
+            global::System.Web.UI.LiteralControl @__ctrl52;
+            @__ctrl52 = this.@__BuildControl__control86();
+            @__parser.AddParsedSubObject(@__ctrl52);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl53;
+            @__ctrl53 = this.@__BuildControlA567();
+            @__parser.AddParsedSubObject(@__ctrl53);
+            global::System.Web.UI.LiteralControl @__ctrl54;
+            @__ctrl54 = this.@__BuildControl__control88();
+            @__parser.AddParsedSubObject(@__ctrl54);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl55;
+            @__ctrl55 = this.@__BuildControlA568();
+            @__parser.AddParsedSubObject(@__ctrl55);
+            global::System.Web.UI.LiteralControl @__ctrl56;
+            @__ctrl56 = this.@__BuildControl__control90();
+            @__parser.AddParsedSubObject(@__ctrl56);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl57;
+            @__ctrl57 = this.@__BuildControlA569();
+            @__parser.AddParsedSubObject(@__ctrl57);
+            global::System.Web.UI.LiteralControl @__ctrl58;
+            @__ctrl58 = this.@__BuildControl__control92();
+            @__parser.AddParsedSubObject(@__ctrl58);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl59;
+            @__ctrl59 = this.@__BuildControlA570();
+            @__parser.AddParsedSubObject(@__ctrl59);
+            global::System.Web.UI.LiteralControl @__ctrl60;
+            @__ctrl60 = this.@__BuildControl__control94();
+            @__parser.AddParsedSubObject(@__ctrl60);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl61;
+            @__ctrl61 = this.@__BuildControlA571();
+            @__parser.AddParsedSubObject(@__ctrl61);
+            global::System.Web.UI.LiteralControl @__ctrl62;
+            @__ctrl62 = this.@__BuildControl__control96();
+            @__parser.AddParsedSubObject(@__ctrl62);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl63;
+            @__ctrl63 = this.@__BuildControlA572();
+            @__parser.AddParsedSubObject(@__ctrl63);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl64;
+            @__ctrl64 = this.@__BuildControldd6();
+            @__parser.AddParsedSubObject(@__ctrl64);
+            global::System.Web.UI.LiteralControl @__ctrl65;
+            @__ctrl65 = this.@__BuildControl__control159();
+            @__parser.AddParsedSubObject(@__ctrl65);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl66;
+            @__ctrl66 = this.@__BuildControldd7();
+            @__parser.AddParsedSubObject(@__ctrl66);
+            global::System.Web.UI.LiteralControl @__ctrl67;
+            @__ctrl67 = this.@__BuildControl__control167();
+            @__parser.AddParsedSubObject(@__ctrl67);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl68;
+            @__ctrl68 = this.@__BuildControldd8();
+            @__parser.AddParsedSubObject(@__ctrl68);
+            global::System.Web.UI.LiteralControl @__ctrl69;
+            @__ctrl69 = this.@__BuildControl__control175();
+            @__parser.AddParsedSubObject(@__ctrl69);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl70;
+            @__ctrl70 = this.@__BuildControldd9();
+            @__parser.AddParsedSubObject(@__ctrl70);
+            global::System.Web.UI.LiteralControl @__ctrl71;
+            @__ctrl71 = this.@__BuildControl__control183();
+            @__parser.AddParsedSubObject(@__ctrl71);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl72;
+            @__ctrl72 = this.@__BuildControldd10();
+            @__parser.AddParsedSubObject(@__ctrl72);
+            global::System.Web.UI.LiteralControl @__ctrl73;
+            @__ctrl73 = this.@__BuildControl__control191();
+            @__parser.AddParsedSubObject(@__ctrl73);
+            global::System.Web.UI.LiteralControl @__ctrl74;
+            @__ctrl74 = this.@__BuildControl__control192();
+            @__parser.AddParsedSubObject(@__ctrl74);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl75;
+            @__ctrl75 = this.@__BuildControlAA31();
+            @__parser.AddParsedSubObject(@__ctrl75);
+            global::System.Web.UI.LiteralControl @__ctrl76;
+            @__ctrl76 = this.@__BuildControl__control194();
+            @__parser.AddParsedSubObject(@__ctrl76);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl77;
+            @__ctrl77 = this.@__BuildControlAA32();
+            @__parser.AddParsedSubObject(@__ctrl77);
+            global::System.Web.UI.LiteralControl @__ctrl78;
+            @__ctrl78 = this.@__BuildControl__control196();
+            @__parser.AddParsedSubObject(@__ctrl78);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl79;
+            @__ctrl79 = this.@__BuildControlAB51();
+            @__parser.AddParsedSubObject(@__ctrl79);
+            global::System.Web.UI.LiteralControl @__ctrl80;
+            @__ctrl80 = this.@__BuildControl__control198();
+            @__parser.AddParsedSubObject(@__ctrl80);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl81;
+            @__ctrl81 = this.@__BuildControlAB52();
+            @__parser.AddParsedSubObject(@__ctrl81);
+            global::System.Web.UI.LiteralControl @__ctrl82;
+            @__ctrl82 = this.@__BuildControl__control200();
+            @__parser.AddParsedSubObject(@__ctrl82);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl83;
+            @__ctrl83 = this.@__BuildControlAA33();
+            @__parser.AddParsedSubObject(@__ctrl83);
+            global::System.Web.UI.LiteralControl @__ctrl84;
+            @__ctrl84 = this.@__BuildControl__control202();
+            @__parser.AddParsedSubObject(@__ctrl84);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl85;
+            @__ctrl85 = this.@__BuildControlAA34();
+            @__parser.AddParsedSubObject(@__ctrl85);
+            global::System.Web.UI.LiteralControl @__ctrl86;
+            @__ctrl86 = this.@__BuildControl__control204();
+            @__parser.AddParsedSubObject(@__ctrl86);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl87;
+            @__ctrl87 = this.@__BuildControlAA35();
+            @__parser.AddParsedSubObject(@__ctrl87);
+            global::System.Web.UI.LiteralControl @__ctrl88;
+            @__ctrl88 = this.@__BuildControl__control206();
+            @__parser.AddParsedSubObject(@__ctrl88);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl89;
+            @__ctrl89 = this.@__BuildControlAA36();
+            @__parser.AddParsedSubObject(@__ctrl89);
+            global::System.Web.UI.LiteralControl @__ctrl90;
+            @__ctrl90 = this.@__BuildControl__control208();
+            @__parser.AddParsedSubObject(@__ctrl90);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl91;
+            @__ctrl91 = this.@__BuildControlAA37();
+            @__parser.AddParsedSubObject(@__ctrl91);
+            global::System.Web.UI.LiteralControl @__ctrl92;
+            @__ctrl92 = this.@__BuildControl__control210();
+            @__parser.AddParsedSubObject(@__ctrl92);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl93;
+            @__ctrl93 = this.@__BuildControlAA38();
+            @__parser.AddParsedSubObject(@__ctrl93);
+            global::System.Web.UI.LiteralControl @__ctrl94;
+            @__ctrl94 = this.@__BuildControl__control212();
+            @__parser.AddParsedSubObject(@__ctrl94);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl95;
+            @__ctrl95 = this.@__BuildControlAA39();
+            @__parser.AddParsedSubObject(@__ctrl95);
+            global::System.Web.UI.LiteralControl @__ctrl96;
+            @__ctrl96 = this.@__BuildControl__control214();
+            @__parser.AddParsedSubObject(@__ctrl96);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl97;
+            @__ctrl97 = this.@__BuildControlAA40();
+            @__parser.AddParsedSubObject(@__ctrl97);
+            global::System.Web.UI.LiteralControl @__ctrl98;
+            @__ctrl98 = this.@__BuildControl__control216();
+            @__parser.AddParsedSubObject(@__ctrl98);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl99;
+            @__ctrl99 = this.@__BuildControlAA41();
+            @__parser.AddParsedSubObject(@__ctrl99);
+            global::System.Web.UI.LiteralControl @__ctrl100;
+            @__ctrl100 = this.@__BuildControl__control218();
+            @__parser.AddParsedSubObject(@__ctrl100);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl101;
+            @__ctrl101 = this.@__BuildControlAA99();
+            @__parser.AddParsedSubObject(@__ctrl101);
+            global::System.Web.UI.LiteralControl @__ctrl102;
+            @__ctrl102 = this.@__BuildControl__control220();
+            @__parser.AddParsedSubObject(@__ctrl102);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl103;
+            @__ctrl103 = this.@__BuildControlAA42();
+            @__parser.AddParsedSubObject(@__ctrl103);
+            global::System.Web.UI.LiteralControl @__ctrl104;
+            @__ctrl104 = this.@__BuildControl__control222();
+            @__parser.AddParsedSubObject(@__ctrl104);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl105;
+            @__ctrl105 = this.@__BuildControlAA43();
+            @__parser.AddParsedSubObject(@__ctrl105);
+            global::System.Web.UI.LiteralControl @__ctrl106;
+            @__ctrl106 = this.@__BuildControl__control224();
+            @__parser.AddParsedSubObject(@__ctrl106);
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl107;
+            @__ctrl107 = this.@__BuildControlAB53();
+            @__parser.AddParsedSubObject(@__ctrl107);
+            global::System.Web.UI.LiteralControl @__ctrl108;
+            @__ctrl108 = this.@__BuildControl__control226();
+            @__parser.AddParsedSubObject(@__ctrl108);
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl109;
+            @__ctrl109 = this.@__BuildControlLi4();
+            @__parser.AddParsedSubObject(@__ctrl109);
+            global::System.Web.UI.LiteralControl @__ctrl110;
+            @__ctrl110 = this.@__BuildControl__control261();
+            @__parser.AddParsedSubObject(@__ctrl110);
+            global::System.Web.UI.LiteralControl @__ctrl111;
+            @__ctrl111 = this.@__BuildControl__control262();
+            @__parser.AddParsedSubObject(@__ctrl111);
+            global::System.Web.UI.UpdatePanel @__ctrl112;
+            @__ctrl112 = this.@__BuildControlUpdatePanel4();
+            @__parser.AddParsedSubObject(@__ctrl112);
+            global::System.Web.UI.LiteralControl @__ctrl113;
+            @__ctrl113 = this.@__BuildControl__control269();
+            @__parser.AddParsedSubObject(@__ctrl113);
+            global::System.Web.UI.WebControls.Button @__ctrl114;
+            @__ctrl114 = this.@__BuildControlbtnShow();
+            @__parser.AddParsedSubObject(@__ctrl114);
+            global::System.Web.UI.LiteralControl @__ctrl115;
+            @__ctrl115 = this.@__BuildControl__control270();
+            @__parser.AddParsedSubObject(@__ctrl115);
+            global::System.Web.UI.LiteralControl @__ctrl116;
+            @__ctrl116 = this.@__BuildControl__control271();
+            @__parser.AddParsedSubObject(@__ctrl116);
+            global::System.Web.UI.LiteralControl @__ctrl117;
+            @__ctrl117 = this.@__BuildControl__control272();
+            @__parser.AddParsedSubObject(@__ctrl117);
+            global::System.Web.UI.LiteralControl @__ctrl118;
+            @__ctrl118 = this.@__BuildControl__control273();
+            @__parser.AddParsedSubObject(@__ctrl118);
+            global::System.Web.UI.LiteralControl @__ctrl119;
+            @__ctrl119 = this.@__BuildControl__control275();
+            @__parser.AddParsedSubObject(@__ctrl119);
+            global::System.Web.UI.WebControls.GridView @__ctrl120;
+            @__ctrl120 = this.@__BuildControlGridView2();
+            @__parser.AddParsedSubObject(@__ctrl120);
+            global::System.Web.UI.WebControls.Label @__ctrl121;
+            @__ctrl121 = this.@__BuildControllbldoorNo();
+            @__parser.AddParsedSubObject(@__ctrl121);
+            global::System.Web.UI.WebControls.Label @__ctrl122;
+            @__ctrl122 = this.@__BuildControllblitem_type();
+            @__parser.AddParsedSubObject(@__ctrl122);
+            global::System.Web.UI.WebControls.MultiView @__ctrl123;
+            @__ctrl123 = this.@__BuildControlMultiView1();
+            @__parser.AddParsedSubObject(@__ctrl123);
+            global::System.Web.UI.WebControls.Label @__ctrl124;
+            @__ctrl124 = this.@__BuildControllblModalpop();
+            @__parser.AddParsedSubObject(@__ctrl124);
+            global::System.Web.UI.WebControls.Panel @__ctrl125;
+            @__ctrl125 = this.@__BuildControlPanel1();
+            @__parser.AddParsedSubObject(@__ctrl125);
+            AjaxControlToolkit.ModalPopupExtender @__ctrl126;
+            @__ctrl126 = this.@__BuildControladjModalPopup();
+            @__parser.AddParsedSubObject(@__ctrl126);
+            global::System.Web.UI.LiteralControl @__ctrl127;
+            @__ctrl127 = this.@__BuildControl__control532();
+            @__parser.AddParsedSubObject(@__ctrl127);
+            global::System.Web.UI.LiteralControl @__ctrl128;
+            @__ctrl128 = this.@__BuildControl__control533();
+            @__parser.AddParsedSubObject(@__ctrl128);
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(assetregisteredit_aspx @__ctrl) {
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control2();
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(@__ctrl1);
+            global::System.Web.UI.HtmlControls.HtmlHead @__ctrl2;
+            @__ctrl2 = this.@__BuildControlHead1();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            global::System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.@__BuildControl__control17();
+            @__parser.AddParsedSubObject(@__ctrl3);
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl4;
+            @__ctrl4 = this.@__BuildControlform1();
+            @__parser.AddParsedSubObject(@__ctrl4);
+            global::System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.@__BuildControl__control534();
+            @__parser.AddParsedSubObject(@__ctrl5);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.@__BuildControlTree(this);
         }
     }
 }

@@ -308,6 +308,21 @@ namespace sybevan
 
         }
 
+        protected void linkLogout_Click(object sender, EventArgs e)
+        {
+            Session.Abandon();
+            Response.Redirect("Login.aspx");
+        }
+
+        /// <summary>
+        /// The date columns pass the text that Eval made with "{0: dd/MM/yyyy}", such as
+        /// " 05/03/2024", or "" for a null date. The grid shows it without the leading space.
+        /// </summary>
+        protected string LocalDateTime(object date)
+        {
+            return Convert.ToString(date).Trim();
+        }
+
         public void GetBuildingID(string userid)
         {
             int iCnt = 0;
