@@ -83,16 +83,22 @@ namespace AssetRegister.Tests
             Assert.True(browser.Hidden("Panel1"));
         }
 
-        [Fact]
-        public void Selecting_an_asset_without_a_floor_shows_the_popup_and_hides_the_grid()
+        /// <summary>Signs in as a user whose building has only a blank floor, and selects its asset.</summary>
+        static Browser SelectedWithoutFloor()
         {
             string user = Db.NewUser();
             long building = Db.Building(user, "North Block");
             Db.Floor(building, "");
             Db.Asset(building, "", "Active", ("door_no", "D-1"));
             var browser = new Browser().SignIn(user);
-
             browser.PostBack("GridView2", "Select$0");
+            return browser;
+        }
+
+        [Fact]
+        public void Selecting_an_asset_without_a_floor_shows_the_popup_and_hides_the_grid()
+        {
+            var browser = SelectedWithoutFloor();
 
             Assert.False(browser.Hidden("Panel1"));
             Assert.True(browser.Shows("Panel1"));
@@ -121,14 +127,17 @@ namespace AssetRegister.Tests
             Assert.Equal("G", Db.Value("select installed_rmno from assetregister where id = @p0", kept));
         }
 
-        static Browser PagedToSecondPage(out long building, out long[] assets)
+        /// <summary>
+        /// Signs in as a user with 12 assets on the ground floor and 3 on the first, and pages the
+        /// grid to its second page with the ground floor chosen.
+        /// </summary>
+        static Browser PagedToSecondPage(out long[] assets)
         {
             string user = Db.NewUser();
-            building = Db.Building(user, "North Block");
+            long building = Db.Building(user, "North Block");
             Db.Floor(building, "Ground");
             Db.Floor(building, "First");
-            long id = building;
-            assets = Enumerable.Range(0, 15).Select(i => Db.Asset(id, i < 12 ? "Ground" : "First")).ToArray();
+            assets = Enumerable.Range(0, 15).Select(i => Db.Asset(building, i < 12 ? "Ground" : "First")).ToArray();
             var browser = new Browser().SignIn(user);
             browser.PostBack("GridView2", "Page$2", ("ddlFloorInstalled", "Ground"));
             return browser;
@@ -137,7 +146,7 @@ namespace AssetRegister.Tests
         [Fact]
         public void Paging_the_grid_switches_to_the_second_view_and_hides_the_grid()
         {
-            var browser = PagedToSecondPage(out _, out _);
+            var browser = PagedToSecondPage(out _);
 
             Assert.Null(browser.Grid("GridView2"));
             Assert.True(browser.Shows("btnClose"));
@@ -147,7 +156,7 @@ namespace AssetRegister.Tests
         [Fact]
         public void Close_in_the_second_view_shows_the_grid_again_with_the_buildings_assets()
         {
-            var browser = PagedToSecondPage(out _, out long[] assets);
+            var browser = PagedToSecondPage(out long[] assets);
 
             browser.Click("btnClose");
 
@@ -157,13 +166,7 @@ namespace AssetRegister.Tests
         [Fact]
         public void Closing_the_popup_hides_it_again()
         {
-            string user = Db.NewUser();
-            long building = Db.Building(user, "North Block");
-            Db.Floor(building, "");
-            Db.Asset(building, "");
-            var browser = new Browser().SignIn(user);
-            browser.PostBack("GridView2", "Select$0");
-            Assert.False(browser.Hidden("Panel1"));
+            var browser = SelectedWithoutFloor();
 
             browser.Click("btnPopupClose");
 
