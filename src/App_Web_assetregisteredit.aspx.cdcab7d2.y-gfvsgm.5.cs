@@ -196,7 +196,7 @@ namespace ASP {
             ((System.Web.UI.Control)(@__ctrl)).TemplateControl = ((System.Web.UI.TemplateControl)(this));
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
             ((System.Web.UI.Control)(@__ctrl)).ID = "CalendarExtender4";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtitem_install_dateedit";
+            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtwarranty_end_dateedit";
             // The calendar writes picked dates as dd/MM/yyyy, whatever the server culture is.
             @__ctrl.Format = "dd/MM/yyyy";
             // PopupButtonID must match an ImageButton ID in the same template; here it is

@@ -79,6 +79,11 @@ namespace System.Data.OleDb
         {
             return odbc.Read();
         }
+
+        public void Close()
+        {
+            odbc.Close();
+        }
     }
 
     public class OleDbDataAdapter

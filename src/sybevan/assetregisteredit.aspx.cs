@@ -43,7 +43,7 @@ namespace sybevan
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (Session["typeanonymous"] == "D")
+            if (Convert.ToString(Session["typeanonymous"]) == "D")
             {
                 // Redirect ends the response here, so the rest of the load does not run for this
                 // session type.
@@ -171,6 +171,7 @@ namespace sybevan
 
             ds = new DataSet();
             da.Fill(ds);
+            conn.Close();
 
             // The query runs here only to test for rows. Its text goes into ViewState only when
             // rows exist, and the caller runs it again to bind.
@@ -208,6 +209,7 @@ namespace sybevan
 
             ds = new DataSet();
             da.Fill(ds);
+            conn.Close();
 
             if (ds.Tables[0].Rows.Count > 0)
             {
@@ -225,12 +227,15 @@ namespace sybevan
 
         /// <summary>
         /// This runs for every row, the header included, so columns 3 and 4 stay visible whatever
-        /// the markup sets.
+        /// the markup sets. The pager row has a single cell and is left as it is.
         /// </summary>
         protected void GridView1_RowCreated(object sender, GridViewRowEventArgs e)
         {
-            e.Row.Cells[3].Visible = true;
-            e.Row.Cells[4].Visible = true;
+            if (e.Row.Cells.Count > 4)
+            {
+                e.Row.Cells[3].Visible = true;
+                e.Row.Cells[4].Visible = true;
+            }
         }
 
  
@@ -265,6 +270,8 @@ namespace sybevan
 
                 }
             }
+            bmdr.Close();
+            Conn.Close();
         }
 
 
@@ -281,7 +288,7 @@ namespace sybevan
 
             strSql = "select distinct(floor) as floor FROM buildingmaster where ltrim(rtrim(lcase(building_inuse)))='yes'" +
                 " and branch_id = ?" +
-                     " order by branch ";
+                     " order by floor ";
 
             bmCmd = new OleDbCommand(strSql, Conn);
             bmCmd.Parameters.AddWithValue("?", ddlBldgInstalled.SelectedValue);
@@ -296,6 +303,8 @@ namespace sybevan
 
                 }
             }
+            bmdr.Close();
+            Conn.Close();
         }
 
         protected void ddlBldgInstalled_SelectedIndexChanged(object sender, EventArgs e)
@@ -364,27 +373,33 @@ namespace sybevan
         /// </summary>
         protected void btnShow_Click(object sender, EventArgs e)
         {
+            // With no asset selected in GridView2 there is nothing to update.
+            if (GridView2.SelectedRow == null)
+            {
+                return;
+            }
 
            OleDbConnection Conn = new OleDbConnection(connetionString);
            Conn.Close();
            Conn.Open();
            OleDbCommand cmd1;
 
-            // Right keeps the last 40 characters and Left the first 40, after both values are
-            // uppercased and trimmed. A 45-character building name loses its first 5 characters,
-            // and floor text loses anything past 40.
+            // Left keeps the first 40 characters, after both values are uppercased and trimmed:
+            // building name and floor text lose anything past 40. With no floor in the list the
+            // floor is saved blank.
             strSql = "Update assetregister Set " +
-                      " installed_bmname  = Right(?,40)," +
+                      " installed_bmname  = Left(?,40)," +
                       " installed_rmno  = Left(?,40)" +
                       " where id = ?";
 
             cmd1 = new OleDbCommand(strSql, Conn);
             cmd1.Parameters.AddWithValue("?", ddlBldgInstalled.SelectedItem.ToString().ToUpper().Trim());
-            cmd1.Parameters.AddWithValue("?", ddlFloorInstalled.SelectedItem.ToString().ToUpper().Trim());
+            cmd1.Parameters.AddWithValue("?", Convert.ToString(ddlFloorInstalled.SelectedItem).ToUpper().Trim());
             // Cell 13 of the selected GridView2 row must hold the integer asset id. The same cell
             // feeds lblid when the row is selected.
             cmd1.Parameters.AddWithValue("?", Convert.ToInt32(GridView2.SelectedRow.Cells[13].Text));
             cmd1.ExecuteNonQuery();
+            Conn.Close();
 
         }
 
@@ -496,6 +511,7 @@ namespace sybevan
 
             ds = new DataSet();
             da.Fill(ds);
+            conn.Close();
 
             if (ds.Tables[0].Rows.Count > 0)
             {
@@ -519,7 +535,7 @@ namespace sybevan
             GridView2.PageIndex = e.NewPageIndex;
             GridView2.DataBind();
             MultiView1.ActiveViewIndex = 1;
-            GridView2.Visible = false;
+            GridView2.Visible = true;
         }
 
         protected void GridView2_SelectedIndexChanged(object sender, EventArgs e)
@@ -528,7 +544,7 @@ namespace sybevan
 
             // Both a building and a floor must be chosen before an asset can be picked. Otherwise
             // the popup shows and the grid is hidden.
-            if (ddlBldgInstalled.SelectedValue == "" || ddlFloorInstalled.SelectedItem.Text == "")
+            if (ddlBldgInstalled.SelectedValue == "" || Convert.ToString(ddlFloorInstalled.SelectedItem) == "")
             {
                 adjModalPopup.ID = "C";
                 adjModalPopup.TargetControlID = "lblModalpop";

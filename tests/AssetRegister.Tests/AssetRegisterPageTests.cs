@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 
@@ -37,7 +38,7 @@ namespace AssetRegister.Tests
             Assert.Equal("/assetregisteredit.aspx", browser.Path);
             Assert.Equal(new[] { (first.ToString(), "North Block", true), (second.ToString(), "South Block", false) },
                 browser.Options("ddlBldgInstalled"));
-            Assert.Equal(new[] { "First", "Ground" }, browser.Options("ddlFloorInstalled").Select(o => o.Text).OrderBy(f => f));
+            Assert.Equal(new[] { "First", "Ground" }, browser.Options("ddlFloorInstalled").Select(o => o.Text));
             var rows = browser.Grid("GridView2");
             Assert.Equal(new[] { dated.ToString(), undated.ToString() }, rows.Select(r => r[IdCell]));
             Assert.Equal(new[] { "05/03/2024", "" }, rows.Select(r => r[12]));
@@ -83,22 +84,25 @@ namespace AssetRegister.Tests
             Assert.True(browser.Hidden("Panel1"));
         }
 
-        /// <summary>Signs in as a user whose building has only a blank floor, and selects its asset.</summary>
-        static Browser SelectedWithoutFloor()
+        /// <summary>Signs in as a user whose building has only a blank floor, or none, and selects its asset.</summary>
+        static Browser SelectedWithoutFloor(bool blankFloor = true)
         {
             string user = Db.NewUser();
             long building = Db.Building(user, "North Block");
-            Db.Floor(building, "");
+            if (blankFloor)
+                Db.Floor(building, "");
             Db.Asset(building, "", "Active", ("door_no", "D-1"));
             var browser = new Browser().SignIn(user);
             browser.PostBack("GridView2", "Select$0");
             return browser;
         }
 
-        [Fact]
-        public void Selecting_an_asset_without_a_floor_shows_the_popup_and_hides_the_grid()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void Selecting_an_asset_without_a_floor_shows_the_popup_and_hides_the_grid(bool blankFloor)
         {
-            var browser = SelectedWithoutFloor();
+            var browser = SelectedWithoutFloor(blankFloor);
 
             Assert.False(browser.Hidden("Panel1"));
             Assert.True(browser.Shows("Panel1"));
@@ -121,10 +125,42 @@ namespace AssetRegister.Tests
 
             browser.Click("btnShow");
 
-            Assert.Equal(name.ToUpper().Substring(name.Length - 40), Db.Value("select installed_bmname from assetregister where id = @p0", moved));
+            Assert.Equal(name.ToUpper().Substring(0, 40), Db.Value("select installed_bmname from assetregister where id = @p0", moved));
             Assert.Equal(floor.ToUpper().Substring(0, 40), Db.Value("select installed_rmno from assetregister where id = @p0", moved));
             Assert.Equal("OLD", Db.Value("select installed_bmname from assetregister where id = @p0", kept));
             Assert.Equal("G", Db.Value("select installed_rmno from assetregister where id = @p0", kept));
+        }
+
+        [Fact]
+        public void Show_Data_without_a_selected_asset_changes_nothing()
+        {
+            string user = Db.NewUser();
+            long building = Db.Building(user, "North Block");
+            Db.Floor(building, "Ground");
+            long asset = Db.Asset(building, "Ground", "Active", ("installed_bmname", "OLD"));
+            var browser = new Browser().SignIn(user);
+
+            browser.Click("btnShow");
+
+            Assert.Equal("OLD", Db.Value("select installed_bmname from assetregister where id = @p0", asset));
+        }
+
+        [Fact]
+        public void Show_Data_to_a_building_without_floors_leaves_the_floor_blank()
+        {
+            string user = Db.NewUser();
+            long first = Db.Building(user, "North Block");
+            long second = Db.Building(user, "South Block");
+            Db.Floor(first, "Ground");
+            long asset = Db.Asset(first, "Ground", "Active", ("installed_rmno", "G"));
+            var browser = new Browser().SignIn(user);
+            browser.PostBack("GridView2", "Select$0");
+            browser.PostBack("ddlBldgInstalled", "", ("ddlBldgInstalled", second.ToString()));
+
+            browser.Click("btnShow");
+
+            Assert.Equal("SOUTH BLOCK", Db.Value("select installed_bmname from assetregister where id = @p0", asset));
+            Assert.Equal("", Db.Value("select installed_rmno from assetregister where id = @p0", asset));
         }
 
         /// <summary>
@@ -144,11 +180,11 @@ namespace AssetRegister.Tests
         }
 
         [Fact]
-        public void Paging_the_grid_switches_to_the_second_view_and_hides_the_grid()
+        public void Paging_the_grid_shows_the_floors_next_page_and_switches_to_the_second_view()
         {
-            var browser = PagedToSecondPage(out _);
+            var browser = PagedToSecondPage(out long[] assets);
 
-            Assert.Null(browser.Grid("GridView2"));
+            Assert.Equal(assets.Skip(10).Take(2).Select(a => a.ToString()), browser.Grid("GridView2").Select(r => r[IdCell]));
             Assert.True(browser.Shows("btnClose"));
             Assert.False(browser.Shows("lblid"));
         }
@@ -185,6 +221,30 @@ namespace AssetRegister.Tests
 
             Assert.Equal("/Login.aspx", browser.Path);
             Assert.Throws<System.Net.Http.HttpRequestException>(() => browser.Open());
+        }
+
+        [Fact]
+        public void Every_job_closes_the_database_connections_it_opens()
+        {
+            string user = Db.NewUser();
+            long building = Db.Building(user, "North Block");
+            Db.Floor(building, "Ground");
+            for (int i = 0; i < 11; i++)
+                Db.Asset(building, "Ground");
+            var open = new List<long>();
+            var browser = new Browser().SignIn(user);
+            open.Add(Db.OpenConnections());
+            browser.PostBack("ddlBldgInstalled", "", ("ddlBldgInstalled", building.ToString()));
+            open.Add(Db.OpenConnections());
+            browser.PostBack("GridView2", "Select$0");
+            browser.Click("btnShow");
+            open.Add(Db.OpenConnections());
+            browser.PostBack("GridView2", "Page$2");
+            open.Add(Db.OpenConnections());
+            browser.Click("btnClose");
+            open.Add(Db.OpenConnections());
+
+            Assert.Equal(new long[5], open);
         }
     }
 }

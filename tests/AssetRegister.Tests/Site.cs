@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
+using System.Threading;
 using MySqlConnector;
 
 namespace AssetRegister.Tests
@@ -24,7 +25,7 @@ namespace AssetRegister.Tests
                 dir = dir.Parent;
             string config = File.ReadAllText(Path.Combine(dir.FullName, "web", "web.config"));
             string Setting(string key) => Regex.Match(config, "key=\"" + key + "\" value=\"([^\"]*)\"").Groups[1].Value;
-            return $"Server=127.0.0.1;Database={Company}_{Year};Uid={Setting("SqlServerUser")};Pwd={Setting("SqlServerPassword")}";
+            return $"Server=127.0.0.1;Database={Company}_{Year};Uid={Setting("SqlServerUser")};Pwd={Setting("SqlServerPassword")};Pooling=false";
         }
 
         /// <summary>Inserts one row and returns its auto-increment id.</summary>
@@ -50,6 +51,24 @@ namespace AssetRegister.Tests
             for (int i = 0; i < values.Length; i++)
                 command.Parameters.AddWithValue("@p" + i, values[i]);
             return command.ExecuteScalar();
+        }
+
+        /// <summary>
+        /// The other connections open under the page's login (the tests' own are not pooled). It
+        /// gives the server 0.1 s to let go of those just closed, as a rule too short for the site's
+        /// garbage collector to close those that were left open.
+        /// </summary>
+        public static long OpenConnections()
+        {
+            long count = 0;
+            for (int i = 0; i < 10; i++)
+            {
+                count = Convert.ToInt64(Value("select count(*) from information_schema.processlist where id <> connection_id()"));
+                if (count == 0)
+                    break;
+                Thread.Sleep(10);
+            }
+            return count;
         }
 
         public static string NewUser() => "t" + Guid.NewGuid().ToString("N").Substring(0, 12);
@@ -99,8 +118,11 @@ namespace AssetRegister.Tests
             var form = Regex.Matches(Html, "<input [^>]*type=\"hidden\"[^>]*>")
                 .ToDictionary(m => Attribute(m.Value, "name"), m => Attribute(m.Value, "value"));
             foreach (Match select in Regex.Matches(Html, "<select name=\"([^\"]*)\".*?</select>", RegexOptions.Singleline))
-                form[select.Groups[1].Value] = Options(select.Groups[1].Value).Where(o => o.Selected)
-                    .Concat(Options(select.Groups[1].Value)).Select(o => o.Value).FirstOrDefault() ?? "";
+            {
+                var options = Options(select.Groups[1].Value);
+                if (options.Count > 0)
+                    form[select.Groups[1].Value] = options.Where(o => o.Selected).Concat(options).First().Value;
+            }
             form["__EVENTTARGET"] = target;
             form["__EVENTARGUMENT"] = argument;
             foreach (var field in fields)
