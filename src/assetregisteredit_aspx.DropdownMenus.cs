@@ -71,8 +71,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(21822)),
-                ((int)(685)),
+                21822,
+                685,
                 false});
             
             #line default
@@ -93,8 +93,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(22507)),
-                ((int)(24)),
+                22507,
+                24,
                 true});
             
             #line default
@@ -121,8 +121,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(22576)),
-                ((int)(208)),
+                22576,
+                208,
                 true});
             
             #line default
@@ -143,8 +143,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(22836)),
-                ((int)(52)),
+                22836,
+                52,
                 true});
             
             #line default
@@ -194,8 +194,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(22784)),
-                ((int)(108)),
+                22784,
+                108,
                 false});
             
             #line default
@@ -216,8 +216,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(22892)),
-                ((int)(39)),
+                22892,
+                39,
                 true});
             
             #line default
@@ -234,8 +234,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(22987)),
-                ((int)(55)),
+                22987,
+                55,
                 true});
             
             #line default
@@ -279,8 +279,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(22931)),
-                ((int)(115)),
+                22931,
+                115,
                 false});
             
             #line default
@@ -297,8 +297,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23046)),
-                ((int)(18)),
+                23046,
+                18,
                 true});
             
             #line default
@@ -315,8 +315,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23114)),
-                ((int)(50)),
+                23114,
+                50,
                 true});
             
             #line default
@@ -360,8 +360,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23064)),
-                ((int)(104)),
+                23064,
+                104,
                 false});
             
             #line default
@@ -382,8 +382,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23168)),
-                ((int)(43)),
+                23168,
+                43,
                 true});
             
             #line default
@@ -451,8 +451,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(22531)),
-                ((int)(685)),
+                22531,
+                685,
                 false});
             
             #line default
@@ -473,8 +473,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23216)),
-                ((int)(24)),
+                23216,
+                24,
                 true});
             
             #line default
@@ -498,8 +498,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23285)),
-                ((int)(212)),
+                23285,
+                212,
                 true});
             
             #line default
@@ -516,8 +516,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23549)),
-                ((int)(52)),
+                23549,
+                52,
                 true});
             
             #line default
@@ -562,8 +562,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23497)),
-                ((int)(108)),
+                23497,
+                108,
                 false});
             
             #line default
@@ -580,8 +580,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23605)),
-                ((int)(39)),
+                23605,
+                39,
                 true});
             
             #line default
@@ -598,8 +598,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23699)),
-                ((int)(55)),
+                23699,
+                55,
                 true});
             
             #line default
@@ -643,8 +643,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23644)),
-                ((int)(114)),
+                23644,
+                114,
                 false});
             
             #line default
@@ -661,8 +661,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23758)),
-                ((int)(18)),
+                23758,
+                18,
                 true});
             
             #line default
@@ -679,8 +679,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23825)),
-                ((int)(50)),
+                23825,
+                50,
                 true});
             
             #line default
@@ -724,8 +724,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23776)),
-                ((int)(103)),
+                23776,
+                103,
                 false});
             
             #line default
@@ -745,8 +745,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23879)),
-                ((int)(43)),
+                23879,
+                43,
                 true});
             
             #line default
@@ -807,8 +807,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23240)),
-                ((int)(687)),
+                23240,
+                687,
                 false});
             
             #line default
@@ -828,8 +828,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23927)),
-                ((int)(24)),
+                23927,
+                24,
                 true});
             
             #line default
@@ -852,8 +852,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23996)),
-                ((int)(201)),
+                23996,
+                201,
                 true});
             
             #line default
@@ -870,8 +870,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(24257)),
-                ((int)(52)),
+                24257,
+                52,
                 true});
             
             #line default
@@ -915,8 +915,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(24197)),
-                ((int)(116)),
+                24197,
+                116,
                 false});
             
             #line default
@@ -933,8 +933,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(24313)),
-                ((int)(39)),
+                24313,
+                39,
                 true});
             
             #line default
@@ -951,8 +951,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(24415)),
-                ((int)(55)),
+                24415,
+                55,
                 true});
             
             #line default
@@ -996,8 +996,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(24352)),
-                ((int)(122)),
+                24352,
+                122,
                 false});
             
             #line default
@@ -1014,8 +1014,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(24474)),
-                ((int)(18)),
+                24474,
+                18,
                 true});
             
             #line default
@@ -1032,8 +1032,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(24548)),
-                ((int)(50)),
+                24548,
+                50,
                 true});
             
             #line default
@@ -1076,8 +1076,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(24492)),
-                ((int)(110)),
+                24492,
+                110,
                 false});
             
             #line default
@@ -1097,8 +1097,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(24602)),
-                ((int)(43)),
+                24602,
+                43,
                 true});
             
             #line default
@@ -1158,8 +1158,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(23951)),
-                ((int)(699)),
+                23951,
+                699,
                 false});
             
             #line default
@@ -1179,8 +1179,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(24650)),
-                ((int)(24)),
+                24650,
+                24,
                 true});
             
             #line default
@@ -1203,8 +1203,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(24720)),
-                ((int)(209)),
+                24720,
+                209,
                 true});
             
             #line default
@@ -1221,8 +1221,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(24989)),
-                ((int)(52)),
+                24989,
+                52,
                 true});
             
             #line default
@@ -1266,8 +1266,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(24929)),
-                ((int)(116)),
+                24929,
+                116,
                 false});
             
             #line default
@@ -1284,8 +1284,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(25045)),
-                ((int)(39)),
+                25045,
+                39,
                 true});
             
             #line default
@@ -1302,8 +1302,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(25147)),
-                ((int)(55)),
+                25147,
+                55,
                 true});
             
             #line default
@@ -1347,8 +1347,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(25084)),
-                ((int)(122)),
+                25084,
+                122,
                 false});
             
             #line default
@@ -1365,8 +1365,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(25206)),
-                ((int)(18)),
+                25206,
+                18,
                 true});
             
             #line default
@@ -1383,8 +1383,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(25280)),
-                ((int)(50)),
+                25280,
+                50,
                 true});
             
             #line default
@@ -1428,8 +1428,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(25224)),
-                ((int)(110)),
+                25224,
+                110,
                 false});
             
             #line default
@@ -1450,8 +1450,8 @@ namespace ASP {
             __PageInspector_SetTraceData(new object[] {
                 @__ctrl,
                 null,
-                ((int)(25334)),
-                ((int)(43)),
+                25334,
+                43,
                 true});
             
             #line default

@@ -354,7 +354,7 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\assetregisteredit.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             
 #line default
 #line hidden
@@ -367,13 +367,13 @@ namespace ASP {
 #line default
 #line hidden
 #line 35 "..\..\assetregisteredit.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "CalendarExtender2";
+            @__ctrl.ID = "CalendarExtender2";
             
 #line default
 #line hidden
             
 #line 35 "..\..\assetregisteredit.aspx"
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtitem_purchase_dateedit";
+            @__ctrl.TargetControlID = "txtitem_purchase_dateedit";
             
 #line default
 #line hidden
@@ -433,7 +433,7 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\assetregisteredit.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             
 #line default
 #line hidden
@@ -542,7 +542,7 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\assetregisteredit.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             
 #line default
 #line hidden
@@ -834,7 +834,7 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\assetregisteredit.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             
 #line default
 #line hidden
@@ -845,13 +845,13 @@ namespace ASP {
 #line default
 #line hidden
 #line 43 "..\..\assetregisteredit.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "CalendarExtender12";
+            @__ctrl.ID = "CalendarExtender12";
             
 #line default
 #line hidden
             
 #line 43 "..\..\assetregisteredit.aspx"
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtitem_install_dateedit";
+            @__ctrl.TargetControlID = "txtitem_install_dateedit";
             
 #line default
 #line hidden
@@ -908,7 +908,7 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\assetregisteredit.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             
 #line default
 #line hidden
@@ -1013,7 +1013,7 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\assetregisteredit.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             
 #line default
 #line hidden
@@ -1223,7 +1223,7 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\assetregisteredit.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             
 #line default
 #line hidden
@@ -1387,7 +1387,7 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\assetregisteredit.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             
 #line default
 #line hidden
@@ -1628,7 +1628,7 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\assetregisteredit.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             
 #line default
 #line hidden
@@ -1639,13 +1639,13 @@ namespace ASP {
 #line default
 #line hidden
 #line 59 "..\..\assetregisteredit.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "CalendarExtender3";
+            @__ctrl.ID = "CalendarExtender3";
             
 #line default
 #line hidden
             
 #line 59 "..\..\assetregisteredit.aspx"
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtwarranty_start_datedit";
+            @__ctrl.TargetControlID = "txtwarranty_start_datedit";
             
 #line default
 #line hidden
@@ -1702,7 +1702,7 @@ namespace ASP {
 #line hidden
             
 #line 1 "..\..\assetregisteredit.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             
 #line default
 #line hidden
@@ -1789,7 +1789,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TextBox @__BuildControl__control403() {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "txtitem_purchase_priceedit";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 90px;");

@@ -896,22 +896,22 @@ namespace ASP {
             __ctrl = new AjaxControlToolkit.CalendarExtender();
             
             #line 174 "G:\MULTILOAD\CALTATIX_ARCHIVAL\Caltatix_Infosoft_Solutions\Version_1\ASSETMAN(modified_ver2.0)\sbm\AssetManagementSystem\assetregisteredit.aspx"
-            ((System.Web.UI.Control)(__ctrl)).TemplateControl = this;
+            __ctrl.TemplateControl = this;
             
             #line default
             
             #line 174 "G:\MULTILOAD\CALTATIX_ARCHIVAL\Caltatix_Infosoft_Solutions\Version_1\ASSETMAN(modified_ver2.0)\sbm\AssetManagementSystem\assetregisteredit.aspx"
-            ((System.Web.UI.Control)(__ctrl)).ApplyStyleSheetSkin(this.Page);
+            __ctrl.ApplyStyleSheetSkin(this.Page);
             
             #line default
             
             #line 174 "G:\MULTILOAD\CALTATIX_ARCHIVAL\Caltatix_Infosoft_Solutions\Version_1\ASSETMAN(modified_ver2.0)\sbm\AssetManagementSystem\assetregisteredit.aspx"
-            ((System.Web.UI.Control)(__ctrl)).ID = "CalendarExtender7";
+            __ctrl.ID = "CalendarExtender7";
             
             #line default
             
             #line 175 "G:\MULTILOAD\CALTATIX_ARCHIVAL\Caltatix_Infosoft_Solutions\Version_1\ASSETMAN(modified_ver2.0)\sbm\AssetManagementSystem\assetregisteredit.aspx"
-            ((System.Web.UI.ExtenderControl)(__ctrl)).TargetControlID = "txtlast_service_done_dateedit";
+            __ctrl.TargetControlID = "txtlast_service_done_dateedit";
             
             #line default
             

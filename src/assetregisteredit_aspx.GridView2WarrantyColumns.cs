@@ -25,7 +25,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control446() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("<!--DOB selection image -->");
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
@@ -39,7 +39,7 @@ namespace ASP {
         private System.Web.UI.WebControls.ImageButton __BuildControl__control447() {
             System.Web.UI.WebControls.ImageButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ImageButton();
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "imgCalenderEdit3";
             @__ctrl.ImageUrl = "~/images/cal.gif";
@@ -56,7 +56,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control448() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(" \r\n                                        ");
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
@@ -118,7 +118,7 @@ namespace ASP {
             // Two static strings and one bound slot: the bound value is rendered between static
             // string 0 and static string 1.
             @__ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             @__ctrl.SetStaticString(0, "\r\n                                          \r\n                                            ");
             @__ctrl.SetStaticString(1, "\r\n                                            \r\n                                        ");
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control450);
@@ -179,7 +179,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control453() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                ");
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
@@ -193,10 +193,10 @@ namespace ASP {
         private AjaxControlToolkit.CalendarExtender __BuildControl__control454() {
             AjaxControlToolkit.CalendarExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.CalendarExtender();
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = ((System.Web.UI.TemplateControl)(this));
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "CalendarExtender4";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtwarranty_end_dateedit";
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "CalendarExtender4";
+            @__ctrl.TargetControlID = "txtwarranty_end_dateedit";
             // The calendar writes picked dates as dd/MM/yyyy, whatever the server culture is.
             @__ctrl.Format = "dd/MM/yyyy";
             // PopupButtonID must match an ImageButton ID in the same template; here it is
@@ -215,7 +215,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control455() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("  \r\n                                                ");
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
@@ -229,7 +229,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TextBox __BuildControl__control456() {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             // This ID is shared with __ExtractValues__control452, which looks it up to read back
             // the end date; renaming one without the other drops the value from updates.
@@ -266,7 +266,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control457() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("<!--DOB selection image -->");
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
@@ -280,7 +280,7 @@ namespace ASP {
         private System.Web.UI.WebControls.ImageButton __BuildControl__control458() {
             System.Web.UI.WebControls.ImageButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ImageButton();
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             // This ID is the PopupButtonID of CalendarExtender4, so clicking this image opens that
             // calendar.
@@ -299,7 +299,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control459() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(" \r\n                                        ");
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
@@ -359,7 +359,7 @@ namespace ASP {
         private System.Web.UI.DataBoundLiteralControl __BuildControl__control461() {
             System.Web.UI.DataBoundLiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             @__ctrl.SetStaticString(0, "\r\n                                          \r\n                                            ");
             @__ctrl.SetStaticString(1, "\r\n                                            \r\n                                        ");
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control461);
@@ -418,7 +418,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control464() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                            ");
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
@@ -432,7 +432,7 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControl__control465() {
             System.Web.UI.WebControls.Label @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.Label();
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             // The label is built hidden, so its bound text never renders; it only holds the stored
             // under_amc value on the server side.
@@ -467,7 +467,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control466() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                            ");
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
@@ -513,7 +513,7 @@ namespace ASP {
         private System.Web.UI.WebControls.DropDownList __BuildControl__control467() {
             System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.DropDownList();
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlunder_amcedit";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 100px;");
@@ -554,7 +554,7 @@ namespace ASP {
         private System.Web.UI.DataBoundLiteralControl __BuildControl__control472() {
             System.Web.UI.DataBoundLiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             @__ctrl.SetStaticString(0, "\r\n                                            ");
             @__ctrl.SetStaticString(1, "\r\n                                        ");
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control472);
@@ -611,7 +611,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control475() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                ");
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
@@ -625,10 +625,10 @@ namespace ASP {
         private AjaxControlToolkit.CalendarExtender __BuildControl__control476() {
             AjaxControlToolkit.CalendarExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.CalendarExtender();
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = ((System.Web.UI.TemplateControl)(this));
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "CalendarExtender5";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txamc_start_datedit";
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "CalendarExtender5";
+            @__ctrl.TargetControlID = "txamc_start_datedit";
             // Picked dates are written as dd/MM/yyyy, independent of the culture used for the
             // starting text.
             @__ctrl.Format = "dd/MM/yyyy";
@@ -647,7 +647,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control477() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("  \r\n                                                ");
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
@@ -661,7 +661,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TextBox __BuildControl__control478() {
             System.Web.UI.WebControls.TextBox @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.TextBox();
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             // This ID is referenced in three places: this TextBox, CalendarExtender5's
             // TargetControlID and the FindControl call in __ExtractValues__control474.
@@ -696,7 +696,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control479() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("<!--DOB selection image -->");
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
@@ -710,7 +710,7 @@ namespace ASP {
         private System.Web.UI.WebControls.ImageButton __BuildControl__control480() {
             System.Web.UI.WebControls.ImageButton @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ImageButton();
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "imgCalenderEdit5";
             @__ctrl.ImageUrl = "~/images/cal.gif";
@@ -727,7 +727,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control481() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(" \r\n                                        ");
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
@@ -785,7 +785,7 @@ namespace ASP {
         private System.Web.UI.DataBoundLiteralControl __BuildControl__control483() {
             System.Web.UI.DataBoundLiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.DataBoundLiteralControl(2, 1);
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             @__ctrl.SetStaticString(0, "\r\n                                          \r\n                                            ");
             @__ctrl.SetStaticString(1, "\r\n                                            \r\n                                        ");
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBind__control483);
@@ -843,7 +843,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control486() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                ");
-            @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+            @__ctrl.TemplateControl = this;
             __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
@@ -857,10 +857,10 @@ namespace ASP {
         private AjaxControlToolkit.CalendarExtender __BuildControl__control487() {
             AjaxControlToolkit.CalendarExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.CalendarExtender();
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = ((System.Web.UI.TemplateControl)(this));
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "CalendarExtender6";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtamc_end_dateedit";
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "CalendarExtender6";
+            @__ctrl.TargetControlID = "txtamc_end_dateedit";
             // The output format matches the other calendars on the page, dd/MM/yyyy.
             @__ctrl.Format = "dd/MM/yyyy";
             // The ImageButton with ID "imgCalenderEdit6" must exist in the same template for the
