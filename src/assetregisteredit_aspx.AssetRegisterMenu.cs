@@ -70,13 +70,12 @@ namespace ASP {
             // Every builder here ends the same way. The new control, a null, two integers and a
             // flag are handed to __PageInspector_SetTraceData before the control is returned.
             // Anchors and the li pass false as the flag; plain literals pass true.
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         7170,
                         90,
-                        false}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        false});
             
             return @__ctrl;
         }
@@ -97,13 +96,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         7260,
                         98,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -179,13 +177,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         7518,
                         3650,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -233,13 +230,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         11314,
                         937,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -258,13 +254,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         12325,
                         94,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -314,13 +309,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         12251,
                         172,
-                        false}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        false});
             
             return @__ctrl;
         }
@@ -340,13 +334,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         12423,
                         44,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -368,13 +361,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         12512,
                         201,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -392,13 +384,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         12768,
                         50,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -442,13 +433,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         12713,
                         109,
-                        false}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        false});
             
             return @__ctrl;
         }
@@ -468,13 +458,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         12822,
                         39,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -488,13 +477,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         12919,
                         53,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -538,13 +526,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         12861,
                         115,
-                        false}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        false});
             
             return @__ctrl;
         }
@@ -558,13 +545,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         12976,
                         39,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -578,13 +564,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13075,
                         53,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -628,13 +613,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13015,
                         117,
-                        false}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        false});
             
             return @__ctrl;
         }
@@ -648,13 +632,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13132,
                         18,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -668,13 +651,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13211,
                         53,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -718,13 +700,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13150,
                         118,
-                        false}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        false});
             
             return @__ctrl;
         }
@@ -738,13 +719,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13268,
                         21,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -758,13 +738,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13326,
                         52,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -807,13 +786,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13289,
                         93,
-                        false}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        false});
             
             return @__ctrl;
         }
@@ -827,13 +805,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13382,
                         39,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -847,13 +824,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13457,
                         55,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -896,13 +872,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13421,
                         95,
-                        false}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        false});
             
             return @__ctrl;
         }
@@ -916,13 +891,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13516,
                         18,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -936,13 +910,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13571,
                         55,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -986,13 +959,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13534,
                         96,
-                        false}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        false});
             
             return @__ctrl;
         }
@@ -1010,13 +982,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13630,
                         29,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -1216,13 +1187,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         12467,
                         1197,
-                        false}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        false});
             
             return @__ctrl;
         }
@@ -1240,13 +1210,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13664,
                         25,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -1268,13 +1237,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13734,
                         206,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -1288,13 +1256,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13999,
                         56,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -1338,13 +1305,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         13940,
                         119,
-                        false}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        false});
             
             return @__ctrl;
         }
@@ -1362,13 +1328,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         14059,
                         39,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -1382,13 +1347,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         14157,
                         56,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }
@@ -1432,13 +1396,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         14098,
                         119,
-                        false}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        false});
             
             return @__ctrl;
         }
@@ -1456,13 +1419,12 @@ namespace ASP {
             
 #line default
             
-            object[] __pageInspectorValues = ((object[])(new object[] {
+            this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl,
                         null,
                         14217,
                         29,
-                        true}));
-            this.__PageInspector_SetTraceData(__pageInspectorValues);
+                        true});
             
             return @__ctrl;
         }

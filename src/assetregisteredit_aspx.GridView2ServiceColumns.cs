@@ -43,12 +43,12 @@ namespace ASP {
             #line default
             
             #line hidden
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 61565;
-            	errorData[3] = 52;
-            	errorData[4] = true;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    61565,
+                    52,
+                    true});
             return __ctrl;
         }
         
@@ -96,12 +96,12 @@ namespace ASP {
             __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control489);
             
             #line default
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 61617;
-            	errorData[3] = 224;
-            	errorData[4] = false;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    61617,
+                    224,
+                    false});
             return __ctrl;
         }
         
@@ -153,12 +153,12 @@ namespace ASP {
             #line default
             
             #line hidden
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 61841;
-            	errorData[3] = 27;
-            	errorData[4] = true;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    61841,
+                    27,
+                    true});
             return __ctrl;
         }
         
@@ -197,12 +197,12 @@ namespace ASP {
             #line default
             
             #line hidden
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 61868;
-            	errorData[3] = 100;
-            	errorData[4] = false;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    61868,
+                    100,
+                    false});
             return __ctrl;
         }
         
@@ -219,12 +219,12 @@ namespace ASP {
             #line default
             
             #line hidden
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 61968;
-            	errorData[3] = 43;
-            	errorData[4] = true;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    61968,
+                    43,
+                    true});
             return __ctrl;
         }
         
@@ -351,12 +351,12 @@ namespace ASP {
             __ctrl.DataBinding += new System.EventHandler(this.__DataBind__control494);
             
             #line default
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 62087;
-            	errorData[3] = 150;
-            	errorData[4] = false;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    62087,
+                    150,
+                    false});
             return __ctrl;
         }
         
@@ -446,12 +446,12 @@ namespace ASP {
             #line default
             
             #line hidden
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 62569;
-            	errorData[3] = 46;
-            	errorData[4] = true;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    62569,
+                    46,
+                    true});
             return __ctrl;
         }
         
@@ -498,12 +498,12 @@ namespace ASP {
             __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control498);
             
             #line default
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 62615;
-            	errorData[3] = 164;
-            	errorData[4] = false;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    62615,
+                    164,
+                    false});
             return __ctrl;
         }
         
@@ -543,12 +543,12 @@ namespace ASP {
             #line default
             
             #line hidden
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 62779;
-            	errorData[3] = 46;
-            	errorData[4] = true;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    62779,
+                    46,
+                    true});
             return __ctrl;
         }
         
@@ -711,12 +711,12 @@ namespace ASP {
             this.__BuildControl__control501(__ctrl.Items);
             
             #line default
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 62825;
-            	errorData[3] = 511;
-            	errorData[4] = false;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    62825,
+                    511,
+                    false});
             return __ctrl;
         }
         
@@ -783,12 +783,12 @@ namespace ASP {
             __ctrl.DataBinding += new System.EventHandler(this.__DataBind__control507);
             
             #line default
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 63369;
-            	errorData[3] = 84;
-            	errorData[4] = false;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    63369,
+                    84,
+                    false});
             return __ctrl;
         }
         
@@ -875,12 +875,12 @@ namespace ASP {
             #line default
             
             #line hidden
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 63744;
-            	errorData[3] = 50;
-            	errorData[4] = true;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    63744,
+                    50,
+                    true});
             return __ctrl;
         }
         
@@ -930,12 +930,12 @@ namespace ASP {
             #line default
             
             #line hidden
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 63794;
-            	errorData[3] = 245;
-            	errorData[4] = false;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    63794,
+                    245,
+                    false});
             return __ctrl;
         }
         
@@ -952,12 +952,12 @@ namespace ASP {
             #line default
             
             #line hidden
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 64039;
-            	errorData[3] = 52;
-            	errorData[4] = true;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    64039,
+                    52,
+                    true});
             return __ctrl;
         }
         
@@ -1000,12 +1000,12 @@ namespace ASP {
             __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control513);
             
             #line default
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 64091;
-            	errorData[3] = 244;
-            	errorData[4] = false;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    64091,
+                    244,
+                    false});
             return __ctrl;
         }
         
@@ -1048,12 +1048,12 @@ namespace ASP {
             #line default
             
             #line hidden
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 64335;
-            	errorData[3] = 27;
-            	errorData[4] = true;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    64335,
+                    27,
+                    true});
             return __ctrl;
         }
         
@@ -1088,12 +1088,12 @@ namespace ASP {
             #line default
             
             #line hidden
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 64362;
-            	errorData[3] = 100;
-            	errorData[4] = false;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    64362,
+                    100,
+                    false});
             return __ctrl;
         }
         
@@ -1110,12 +1110,12 @@ namespace ASP {
             #line default
             
             #line hidden
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 64462;
-            	errorData[3] = 43;
-            	errorData[4] = true;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    64462,
+                    43,
+                    true});
             return __ctrl;
         }
         
@@ -1226,12 +1226,12 @@ namespace ASP {
             __ctrl.DataBinding += new System.EventHandler(this.__DataBind__control518);
             
             #line default
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 64581;
-            	errorData[3] = 160;
-            	errorData[4] = false;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    64581,
+                    160,
+                    false});
             return __ctrl;
         }
         
@@ -1315,12 +1315,12 @@ namespace ASP {
             #line default
             
             #line hidden
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 65073;
-            	errorData[3] = 46;
-            	errorData[4] = true;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    65073,
+                    46,
+                    true});
             return __ctrl;
         }
         
@@ -1367,12 +1367,12 @@ namespace ASP {
             __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control522);
             
             #line default
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 65119;
-            	errorData[3] = 148;
-            	errorData[4] = false;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    65119,
+                    148,
+                    false});
             return __ctrl;
         }
         
@@ -1409,12 +1409,12 @@ namespace ASP {
             #line default
             
             #line hidden
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 65267;
-            	errorData[3] = 46;
-            	errorData[4] = true;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    65267,
+                    46,
+                    true});
             return __ctrl;
         }
         
@@ -1519,12 +1519,12 @@ namespace ASP {
             this.__BuildControl__control525(__ctrl.Items);
             
             #line default
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 65313;
-            	errorData[3] = 325;
-            	errorData[4] = false;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    65313,
+                    325,
+                    false});
             return __ctrl;
         }
         
@@ -1591,12 +1591,12 @@ namespace ASP {
             __ctrl.DataBinding += new System.EventHandler(this.__DataBind__control529);
             
             #line default
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 65671;
-            	errorData[3] = 76;
-            	errorData[4] = false;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    65671,
+                    76,
+                    false});
             return __ctrl;
         }
         
@@ -1682,12 +1682,12 @@ namespace ASP {
             #line default
             
             #line hidden
-            	object[] errorData = new object[5];
-            	errorData[0] = __ctrl;
-            	errorData[2] = 66214;
-            	errorData[3] = 45;
-            	errorData[4] = true;
-            	this.__PageInspector_SetTraceData(errorData);
+            this.__PageInspector_SetTraceData(new object[] {
+                    __ctrl,
+                    null,
+                    66214,
+                    45,
+                    true});
             return __ctrl;
         }
     }

@@ -39,17 +39,17 @@ namespace ASP {
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public assetregisteredit_aspx() {
-            string[] dependenciesArray0 = new string[1];
+            string[] dependencies = new string[1];
             // The single dependency is the page's own markup file, the same path assigned to
             // AppRelativeVirtualPath below.
-            dependenciesArray0[0] = "~/assetregisteredit.aspx";
+            dependencies[0] = "~/assetregisteredit.aspx";
             this.AppRelativeVirtualPath = "~/assetregisteredit.aspx";
             // The flag is read and written without a lock. Two first requests arriving together
             // may both build the dependency list, and the later assignment wins. The flag is set
             // only after the list is stored, so any later construction that sees true skips the
             // work.
             if ((global::ASP.assetregisteredit_aspx.@__initialized == false)) {
-                global::ASP.assetregisteredit_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependenciesArray0);
+                global::ASP.assetregisteredit_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
                 global::ASP.assetregisteredit_aspx.@__initialized = true;
             }
             // ScriptTimeout is measured in seconds, so 30,000,000 is about 347 days (30,000,000 /
@@ -101,16 +101,16 @@ namespace ASP {
             
             #line 2 ".\\assetregisteredit.aspx"
             
-            // Every build method fills a five-slot array in this layout. Index 1 is never assigned
-            // and stays null. Index 4 is true for every LiteralControl and false for every other
-            // control type in this class. The array is passed to the trace helper as its argument
-            // list, so its length must match that helper's parameter count.
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 214;
-            parameters[3] = 27;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            // Every build method passes five values in this layout: the control, a null, two
+            // numbers, and true for every LiteralControl or false for every other control type in
+            // this class. The array is passed to the trace helper as its argument list, so its
+            // length must match that helper's parameter count.
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    214,
+                    27,
+                    true});
             return @__ctrl;
         }
         
@@ -164,12 +164,12 @@ namespace ASP {
             
             #line 18 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 273;
-            parameters[3] = 30;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    273,
+                    30,
+                    true});
             return @__ctrl;
         }
         
@@ -191,12 +191,12 @@ namespace ASP {
             
             #line 20 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 303;
-            parameters[3] = 22;
-            parameters[4] = false;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    303,
+                    22,
+                    false});
             return @__ctrl;
         }
         
@@ -218,12 +218,12 @@ namespace ASP {
             
             #line 21 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 335;
-            parameters[3] = 5;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    335,
+                    5,
+                    true});
             return @__ctrl;
         }
         
@@ -245,12 +245,12 @@ namespace ASP {
             
             #line 21 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 328;
-            parameters[3] = 20;
-            parameters[4] = false;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    328,
+                    20,
+                    false});
             return @__ctrl;
         }
         
@@ -283,12 +283,12 @@ namespace ASP {
             
             #line 24 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 348;
-            parameters[3] = 179;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    348,
+                    179,
+                    true});
             return @__ctrl;
         }
         
@@ -318,12 +318,12 @@ namespace ASP {
             
             #line 29 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 527;
-            parameters[3] = 85;
-            parameters[4] = false;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    527,
+                    85,
+                    false});
             return @__ctrl;
         }
         
@@ -348,12 +348,12 @@ namespace ASP {
             
             #line 30 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 612;
-            parameters[3] = 28;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    612,
+                    28,
+                    true});
             return @__ctrl;
         }
         
@@ -384,12 +384,12 @@ namespace ASP {
             
             #line 33 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 640;
-            parameters[3] = 121;
-            parameters[4] = false;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    640,
+                    121,
+                    false});
             return @__ctrl;
         }
         
@@ -413,12 +413,12 @@ namespace ASP {
             
             #line 34 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 761;
-            parameters[3] = 18;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    761,
+                    18,
+                    true});
             return @__ctrl;
         }
         
@@ -454,12 +454,12 @@ namespace ASP {
             
             #line 36 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 779;
-            parameters[3] = 72;
-            parameters[4] = false;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    779,
+                    72,
+                    false});
             return @__ctrl;
         }
         
@@ -493,12 +493,12 @@ namespace ASP {
             
             #line 37 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 854;
-            parameters[3] = 81;
-            parameters[4] = false;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    854,
+                    81,
+                    false});
             return @__ctrl;
         }
         
@@ -534,12 +534,12 @@ namespace ASP {
             
             #line 38 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 938;
-            parameters[3] = 99;
-            parameters[4] = false;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    938,
+                    99,
+                    false});
             return @__ctrl;
         }
         
@@ -573,12 +573,12 @@ namespace ASP {
             
             #line 39 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 1040;
-            parameters[3] = 73;
-            parameters[4] = false;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    1040,
+                    73,
+                    false});
             return @__ctrl;
         }
         
@@ -736,12 +736,12 @@ namespace ASP {
             
             #line 44 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 1113;
-            parameters[3] = 3394;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    1113,
+                    3394,
+                    true});
             return @__ctrl;
         }
         
@@ -887,12 +887,12 @@ namespace ASP {
             
             #line 17 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 241;
-            parameters[3] = 4273;
-            parameters[4] = false;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    241,
+                    4273,
+                    false});
             return @__ctrl;
         }
         
@@ -918,12 +918,12 @@ namespace ASP {
             
             #line 451 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 4514;
-            parameters[3] = 13;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    4514,
+                    13,
+                    true});
             return @__ctrl;
         }
         
@@ -946,12 +946,12 @@ namespace ASP {
             
             #line 454 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 4559;
-            parameters[3] = 4;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    4559,
+                    4,
+                    true});
             return @__ctrl;
         }
         
@@ -984,12 +984,12 @@ namespace ASP {
             
             #line 455 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 4563;
-            parameters[3] = 75;
-            parameters[4] = false;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    4563,
+                    75,
+                    false});
             return @__ctrl;
         }
         
@@ -1027,12 +1027,12 @@ namespace ASP {
             
             #line 460 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 4638;
-            parameters[3] = 529;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    4638,
+                    529,
+                    true});
             return @__ctrl;
         }
         
@@ -1056,12 +1056,12 @@ namespace ASP {
             
             #line 483 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 5219;
-            parameters[3] = 15;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    5219,
+                    15,
+                    true});
             return @__ctrl;
         }
         
@@ -1107,12 +1107,12 @@ namespace ASP {
             
             #line 483 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 5167;
-            parameters[3] = 74;
-            parameters[4] = false;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    5167,
+                    74,
+                    false});
             return @__ctrl;
         }
         
@@ -1135,12 +1135,12 @@ namespace ASP {
             
             #line 484 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 5241;
-            parameters[3] = 38;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    5241,
+                    38,
+                    true});
             return @__ctrl;
         }
         
@@ -1164,12 +1164,12 @@ namespace ASP {
             
             #line 485 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 5331;
-            parameters[3] = 35;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    5331,
+                    35,
+                    true});
             return @__ctrl;
         }
         
@@ -1215,12 +1215,12 @@ namespace ASP {
             
             #line 485 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 5366;
-            parameters[3] = 59;
-            parameters[4] = false;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    5366,
+                    59,
+                    false});
             return @__ctrl;
         }
         
@@ -1273,12 +1273,12 @@ namespace ASP {
             
             #line 485 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 5279;
-            parameters[3] = 153;
-            parameters[4] = false;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    5279,
+                    153,
+                    false});
             return @__ctrl;
         }
         
@@ -1302,12 +1302,12 @@ namespace ASP {
             
             #line 485 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 5432;
-            parameters[3] = 123;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    5432,
+                    123,
+                    true});
             return @__ctrl;
         }
         
@@ -1347,12 +1347,12 @@ namespace ASP {
             
             #line 487 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 5659;
-            parameters[3] = 501;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    5659,
+                    501,
+                    true});
             return @__ctrl;
         }
         
@@ -1374,12 +1374,12 @@ namespace ASP {
             
             #line 512 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 6284;
-            parameters[3] = 6;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    6284,
+                    6,
+                    true});
             return @__ctrl;
         }
         
@@ -1448,12 +1448,12 @@ namespace ASP {
             
             #line 512 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 6160;
-            parameters[3] = 147;
-            parameters[4] = false;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    6160,
+                    147,
+                    false});
             return @__ctrl;
         }
         
@@ -1483,12 +1483,12 @@ namespace ASP {
             
             #line 512 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 6307;
-            parameters[3] = 52;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    6307,
+                    52,
+                    true});
             return @__ctrl;
         }
         
@@ -1515,12 +1515,12 @@ namespace ASP {
             
             #line 547 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 6611;
-            parameters[3] = 192;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    6611,
+                    192,
+                    true});
             return @__ctrl;
         }
         
@@ -1544,12 +1544,12 @@ namespace ASP {
             
             #line 552 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 6862;
-            parameters[3] = 23;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    6862,
+                    23,
+                    true});
             return @__ctrl;
         }
         
@@ -1602,12 +1602,12 @@ namespace ASP {
             
             #line 552 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 6803;
-            parameters[3] = 86;
-            parameters[4] = false;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    6803,
+                    86,
+                    false});
             return @__ctrl;
         }
         
@@ -1630,12 +1630,12 @@ namespace ASP {
             
             #line 552 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 6889;
-            parameters[3] = 27;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    6889,
+                    27,
+                    true});
             return @__ctrl;
         }
         
@@ -1657,12 +1657,12 @@ namespace ASP {
             
             #line 553 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 6975;
-            parameters[3] = 38;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    6975,
+                    38,
+                    true});
             return @__ctrl;
         }
         
@@ -1712,12 +1712,12 @@ namespace ASP {
             
             #line 553 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 6916;
-            parameters[3] = 101;
-            parameters[4] = false;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    6916,
+                    101,
+                    false});
             return @__ctrl;
         }
         
@@ -1740,12 +1740,12 @@ namespace ASP {
             
             #line 553 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 7017;
-            parameters[3] = 27;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    7017,
+                    27,
+                    true});
             return @__ctrl;
         }
         
@@ -1767,12 +1767,12 @@ namespace ASP {
             
             #line 554 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 7103;
-            parameters[3] = 36;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    7103,
+                    36,
+                    true});
             return @__ctrl;
         }
         
@@ -1822,12 +1822,12 @@ namespace ASP {
             
             #line 554 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 7044;
-            parameters[3] = 99;
-            parameters[4] = false;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    7044,
+                    99,
+                    false});
             return @__ctrl;
         }
         
@@ -1850,12 +1850,12 @@ namespace ASP {
             
             #line 554 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 7143;
-            parameters[3] = 27;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    7143,
+                    27,
+                    true});
             return @__ctrl;
         }
         
@@ -1878,12 +1878,12 @@ namespace ASP {
             
             #line 555 ".\\assetregisteredit.aspx"
             
-            object[] parameters = new object[5];
-            parameters[0] = @__ctrl;
-            parameters[2] = 7229;
-            parameters[3] = 27;
-            parameters[4] = true;
-            __PageInspector_SetTraceData(parameters);
+            __PageInspector_SetTraceData(new object[] {
+                    @__ctrl,
+                    null,
+                    7229,
+                    27,
+                    true});
             return @__ctrl;
         }
         
