@@ -72,26 +72,21 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             @__ctrl.TemplateControl = this;
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl1 = @__ctrl;
             // The skin is applied before the page's own property settings, so the ID, MaxLength
             // and style set below override anything the skin sets.
-            @__ctrl1.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl2 = @__ctrl;
             // Server code looks up the edited value by this ID inside the edit row. Renaming it
             // breaks any FindControl("txtitem_nameedit") lookup.
-            @__ctrl2.ID = "txtitem_nameedit";
+            @__ctrl.ID = "txtitem_nameedit";
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl3 = @__ctrl;
             // Caps input at 245 characters in the browser. Text posted by other means is not
             // truncated, so the store must still handle longer values.
-            @__ctrl3.MaxLength = 245;
+            @__ctrl.MaxLength = 245;
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl4 = @__ctrl;
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl4)).SetAttribute("style", "width: 120px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 120px;");
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl5 = @__ctrl;
-            @__ctrl5.DataBinding += new System.EventHandler(this.__DataBinding__control308);
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control308);
             return @__ctrl;
         }
         
@@ -171,26 +166,20 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             @__ctrl.TemplateControl = this;
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl1 = @__ctrl;
-            @__ctrl1.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl2 = @__ctrl;
-            @__ctrl2.ID = "txtitem_descriptionedit";
+            @__ctrl.ID = "txtitem_descriptionedit";
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl3 = @__ctrl;
-            @__ctrl3.MaxLength = 245;
+            @__ctrl.MaxLength = 245;
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl4 = @__ctrl;
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl4)).SetAttribute("style", "width: 120px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 120px;");
 
             // ReadOnly keeps the browser from editing the field, and ASP.NET does not load posted
             // text into a read-only TextBox. The bound value therefore survives the round trip
             // only through view state.
-            global::System.Web.UI.WebControls.TextBox @__ctrl5 = @__ctrl;
-            @__ctrl5.ReadOnly = true;
+            @__ctrl.ReadOnly = true;
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl6 = @__ctrl;
-            @__ctrl6.DataBinding += new System.EventHandler(this.__DataBinding__control314);
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control314);
             return @__ctrl;
         }
         
@@ -267,25 +256,19 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             @__ctrl.TemplateControl = this;
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl1 = @__ctrl;
-            @__ctrl1.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl2 = @__ctrl;
-            @__ctrl2.ID = "txtitem_slnoedit";
+            @__ctrl.ID = "txtitem_slnoedit";
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl3 = @__ctrl;
-            @__ctrl3.MaxLength = 245;
+            @__ctrl.MaxLength = 245;
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl4 = @__ctrl;
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl4)).SetAttribute("style", "width: 120px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 120px;");
 
             // As with the description box, ReadOnly means a posted change to the serial number is
             // not taken into the control on postback.
-            global::System.Web.UI.WebControls.TextBox @__ctrl5 = @__ctrl;
-            @__ctrl5.ReadOnly = true;
+            @__ctrl.ReadOnly = true;
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl6 = @__ctrl;
-            @__ctrl6.DataBinding += new System.EventHandler(this.__DataBinding__control320);
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control320);
             return @__ctrl;
         }
         
@@ -362,20 +345,15 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.TextBox();
             @__ctrl.TemplateControl = this;
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl1 = @__ctrl;
-            @__ctrl1.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl2 = @__ctrl;
-            @__ctrl2.ID = "txtitem_makeedit";
+            @__ctrl.ID = "txtitem_makeedit";
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl3 = @__ctrl;
-            @__ctrl3.MaxLength = 245;
+            @__ctrl.MaxLength = 245;
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl4 = @__ctrl;
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl4)).SetAttribute("style", "width: 120px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 120px;");
 
-            global::System.Web.UI.WebControls.TextBox @__ctrl5 = @__ctrl;
-            @__ctrl5.DataBinding += new System.EventHandler(this.__DataBinding__control326);
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control326);
             return @__ctrl;
         }
         
@@ -450,23 +428,18 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             @__ctrl.TemplateControl = this;
 
-            global::System.Web.UI.WebControls.Label @__ctrl1 = @__ctrl;
-            @__ctrl1.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
 
-            global::System.Web.UI.WebControls.Label @__ctrl2 = @__ctrl;
-            @__ctrl2.ID = "lblbuildingedit";
+            @__ctrl.ID = "lblbuildingedit";
 
             // The label is not rendered to the browser, yet it is still bound to the building
             // value. Server code can read the row's stored building from it, for example to
             // preselect the drop-down below.
-            global::System.Web.UI.WebControls.Label @__ctrl3 = @__ctrl;
-            @__ctrl3.Visible = false;
+            @__ctrl.Visible = false;
 
-            global::System.Web.UI.WebControls.Label @__ctrl4 = @__ctrl;
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl4)).SetAttribute("style", "width: 100px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 100px;");
 
-            global::System.Web.UI.WebControls.Label @__ctrl5 = @__ctrl;
-            @__ctrl5.DataBinding += new System.EventHandler(this.__DataBinding__control332);
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control332);
             return @__ctrl;
         }
         
@@ -573,16 +546,13 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
             @__ctrl.TemplateControl = this;
 
-            global::System.Web.UI.WebControls.DropDownList @__ctrl1 = @__ctrl;
-            @__ctrl1.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
 
-            global::System.Web.UI.WebControls.DropDownList @__ctrl2 = @__ctrl;
             // The ID is unique only within one grid row, so code must find this list through the
             // edit row's FindControl rather than through the page.
-            @__ctrl2.ID = "ddlbuildingedit";
+            @__ctrl.ID = "ddlbuildingedit";
 
-            global::System.Web.UI.WebControls.DropDownList @__ctrl3 = @__ctrl;
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl3)).SetAttribute("style", "width: 100px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 100px;");
             
             // The items are added after the ID and style are set, and before the list is returned
             // to the row. Any preselection from the bound value must happen later, once the row is
@@ -668,23 +638,18 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.Label();
             @__ctrl.TemplateControl = this;
 
-            global::System.Web.UI.WebControls.Label @__ctrl1 = @__ctrl;
-            @__ctrl1.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
 
-            global::System.Web.UI.WebControls.Label @__ctrl2 = @__ctrl;
             // The ID is unique per row, so look it up inside the edit row.
-            @__ctrl2.ID = "lblflooredit";
+            @__ctrl.ID = "lblflooredit";
 
             // This hidden label holds the row's stored floor for server-side use. It plays the
             // same role for the floor list that lblbuildingedit plays for the building list.
-            global::System.Web.UI.WebControls.Label @__ctrl3 = @__ctrl;
-            @__ctrl3.Visible = false;
+            @__ctrl.Visible = false;
 
-            global::System.Web.UI.WebControls.Label @__ctrl4 = @__ctrl;
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl4)).SetAttribute("style", "width: 100px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 100px;");
 
-            global::System.Web.UI.WebControls.Label @__ctrl5 = @__ctrl;
-            @__ctrl5.DataBinding += new System.EventHandler(this.__DataBinding__control347);
+            @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control347);
             return @__ctrl;
         }
         
@@ -750,12 +715,9 @@ namespace ASP {
             global::System.Web.UI.WebControls.DropDownList @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
             @__ctrl.TemplateControl = this;
-            global::System.Web.UI.WebControls.DropDownList @__ctrl1 = @__ctrl;
-            @__ctrl1.ApplyStyleSheetSkin(this.Page);
-            global::System.Web.UI.WebControls.DropDownList @__ctrl2 = @__ctrl;
-            @__ctrl2.ID = "ddlflooredit";
-            global::System.Web.UI.WebControls.DropDownList @__ctrl3 = @__ctrl;
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl3)).SetAttribute("style", "width: 100px;");
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "ddlflooredit";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 100px;");
             this.__BuildControl__control349(@__ctrl.Items);
             return @__ctrl;
         }

@@ -14,10 +14,8 @@ namespace ASP {
 #line hidden
             // Both templates pass null for the extract method. So the purchase price text box is
             // filled on binding, but its value is not returned through this column's template.
-            System.Web.UI.ITemplate @__template_EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control401), null);
-            System.Web.UI.ITemplate @__template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control404), null);
-            @__ctrl.EditItemTemplate = @__template_EditItemTemplate;
-            @__ctrl.ItemTemplate = @__template_ItemTemplate;
+            @__ctrl.EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control401), null);
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control404), null);
             
 #line 28 "..\..\assetregisteredit.aspx"
             // In this column the price is displayed in view mode and edited in a text box in edit
@@ -35,8 +33,6 @@ namespace ASP {
             #line default
             #line hidden
             
-        string @__id;
-        
 #line 1 "..\..\assetregisteredit.aspx"
             @__ctrl1 = this.@__BuildControl__control402();
             
@@ -94,16 +90,12 @@ namespace ASP {
             #line default
             #line hidden
             
-        if (true) {
         
 #line 1 "..\..\assetregisteredit.aspx"
             @__ctrl1 = this.@__BuildControl__control405();
             
 #line default
 #line hidden
-        }
-        else {
-        }
         
 #line default
 #line hidden
@@ -181,10 +173,8 @@ namespace ASP {
             // The edit template is paired with an extract method, so two-way binding reads the
             // edited purchase date back from this template on update. The display template passes
             // null and returns nothing.
-            System.Web.UI.ITemplate @__template_EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control407), new System.Web.UI.ExtractTemplateValuesMethod(this.@__ExtractValues__control407));
-            System.Web.UI.ITemplate @__template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control415), null);
-            @__ctrl.EditItemTemplate = @__template_EditItemTemplate;
-            @__ctrl.ItemTemplate = @__template_ItemTemplate;
+            @__ctrl.EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control407), new System.Web.UI.ExtractTemplateValuesMethod(this.@__ExtractValues__control407));
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control415), null);
             
 #line 26 "..\..\assetregisteredit.aspx"
             // This column binds item_purchase_date for display and for editing.
@@ -201,8 +191,6 @@ namespace ASP {
             #line default
             #line hidden
             
-        string @__id;
-        
 #line 1 "..\..\assetregisteredit.aspx"
             @__ctrl1 = this.@__BuildControl__control408();
             
@@ -658,16 +646,12 @@ namespace ASP {
             #line default
             #line hidden
             
-        if (true) {
         
 #line 1 "..\..\assetregisteredit.aspx"
             @__ctrl1 = this.@__BuildControl__control416();
             
 #line default
 #line hidden
-        }
-        else {
-        }
         
 #line default
 #line hidden
@@ -684,8 +668,6 @@ namespace ASP {
             #line default
             #line hidden
             
-        string @__id;
-        
 #line 1 "..\..\assetregisteredit.aspx"
             @__ctrl1 = this.@__BuildControl__control419();
             
@@ -1127,16 +1109,12 @@ namespace ASP {
             #line default
             #line hidden
             
-        if (true) {
         
 #line 1 "..\..\assetregisteredit.aspx"
             @__ctrl1 = this.@__BuildControl__control427();
             
 #line default
 #line hidden
-        }
-        else {
-        }
         
 #line default
 #line hidden
@@ -1156,10 +1134,8 @@ namespace ASP {
 #line hidden
             // The edit template has an extract method, so the installation date is returned on
             // update. The display template is read-only.
-            System.Web.UI.ITemplate @__template_EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control418), new System.Web.UI.ExtractTemplateValuesMethod(this.@__ExtractValues__control418));
-            System.Web.UI.ITemplate @__template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control426), null);
-            @__ctrl.EditItemTemplate = @__template_EditItemTemplate;
-            @__ctrl.ItemTemplate = @__template_ItemTemplate;
+            @__ctrl.EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control418), new System.Web.UI.ExtractTemplateValuesMethod(this.@__ExtractValues__control418));
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control426), null);
             
 #line 41 "..\..\assetregisteredit.aspx"
             // This column binds item_install_date for display and for editing.
@@ -1426,8 +1402,6 @@ namespace ASP {
             #line default
             #line hidden
             
-        string @__id;
-        
 #line 1 "..\..\assetregisteredit.aspx"
             @__ctrl1 = this.@__BuildControl__control430();
             
@@ -1553,16 +1527,12 @@ namespace ASP {
             #line default
             #line hidden
             
-        if (true) {
         
 #line 1 "..\..\assetregisteredit.aspx"
             @__ctrl1 = this.@__BuildControl__control439();
             
 #line default
 #line hidden
-        }
-        else {
-        }
         
 #line default
 #line hidden
@@ -1582,10 +1552,8 @@ namespace ASP {
 #line hidden
             // Both templates pass null for the extract method. So nothing chosen in
             // ddlunderwarrantyedit is returned through two-way binding from this column.
-            System.Web.UI.ITemplate @__template_EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control429), null);
-            System.Web.UI.ITemplate @__template_ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control438), null);
-            @__ctrl.EditItemTemplate = @__template_EditItemTemplate;
-            @__ctrl.ItemTemplate = @__template_ItemTemplate;
+            @__ctrl.EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control429), null);
+            @__ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control438), null);
             
 #line 52 "..\..\assetregisteredit.aspx"
             // This column shows the warranty status read-only and offers a Yes/No list when a row

@@ -161,15 +161,11 @@ namespace ASP {
             System.Web.UI.WebControls.TemplateField __ctrl;
             __ctrl = new System.Web.UI.WebControls.TemplateField();
 
-            System.Web.UI.CompiledBindableTemplateBuilder __tbuilder1;
             // The edit template carries an extract method, so the warranty start date takes part
             // in two-way binding on update.
-            __tbuilder1 = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control441), new System.Web.UI.ExtractTemplateValuesMethod(this.__ExtractValues__control441));
-            __ctrl.EditItemTemplate = __tbuilder1;
-            System.Web.UI.CompiledBindableTemplateBuilder __tbuilder2;
+            __ctrl.EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control441), new System.Web.UI.ExtractTemplateValuesMethod(this.__ExtractValues__control441));
             // The read-only template has no extract method, so nothing is read back from it.
-            __tbuilder2 = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control449), null);
-            __ctrl.ItemTemplate = __tbuilder2;
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control449), null);
             // The header text is what the grid shows as the column title.
             __ctrl.HeaderText = "Warranty Start Date";
             return __ctrl;
@@ -402,14 +398,10 @@ namespace ASP {
             System.Web.UI.WebControls.TemplateField __ctrl;
             __ctrl = new System.Web.UI.WebControls.TemplateField();
 
-            System.Web.UI.CompiledBindableTemplateBuilder __tbuilder1;
             // The end date is two-way bound through __ExtractValues__control452; the ItemTemplate
             // below is display only.
-            __tbuilder1 = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control452), new System.Web.UI.ExtractTemplateValuesMethod(this.__ExtractValues__control452));
-            __ctrl.EditItemTemplate = __tbuilder1;
-            System.Web.UI.CompiledBindableTemplateBuilder __tbuilder2;
-            __tbuilder2 = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control460), null);
-            __ctrl.ItemTemplate = __tbuilder2;
+            __ctrl.EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control452), new System.Web.UI.ExtractTemplateValuesMethod(this.__ExtractValues__control452));
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control460), null);
             __ctrl.HeaderText = "Warranty End Date";
             return __ctrl;
         }
@@ -594,15 +586,11 @@ namespace ASP {
             System.Web.UI.WebControls.TemplateField __ctrl;
             __ctrl = new System.Web.UI.WebControls.TemplateField();
 
-            System.Web.UI.CompiledBindableTemplateBuilder __tbuilder1;
             // The edit template has no extract method, so under_amc is not returned through
             // two-way binding on update. Any saving of the dropdown choice must read
             // "ddlunder_amcedit" directly.
-            __tbuilder1 = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control463), null);
-            __ctrl.EditItemTemplate = __tbuilder1;
-            System.Web.UI.CompiledBindableTemplateBuilder __tbuilder2;
-            __tbuilder2 = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control471), null);
-            __ctrl.ItemTemplate = __tbuilder2;
+            __ctrl.EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control463), null);
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control471), null);
             __ctrl.HeaderText = "Under AMC";
             return __ctrl;
         }
@@ -827,14 +815,10 @@ namespace ASP {
             System.Web.UI.WebControls.TemplateField __ctrl;
             __ctrl = new System.Web.UI.WebControls.TemplateField();
 
-            System.Web.UI.CompiledBindableTemplateBuilder __tbuilder1;
             // The AMC start date is two-way bound through __ExtractValues__control474, like the
             // warranty dates.
-            __tbuilder1 = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control474), new System.Web.UI.ExtractTemplateValuesMethod(this.__ExtractValues__control474));
-            __ctrl.EditItemTemplate = __tbuilder1;
-            System.Web.UI.CompiledBindableTemplateBuilder __tbuilder2;
-            __tbuilder2 = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control482), null);
-            __ctrl.ItemTemplate = __tbuilder2;
+            __ctrl.EditItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control474), new System.Web.UI.ExtractTemplateValuesMethod(this.__ExtractValues__control474));
+            __ctrl.ItemTemplate = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control482), null);
             __ctrl.HeaderText = "AMC Start Date";
             return __ctrl;
         }
