@@ -12,12 +12,8 @@ namespace ASP {
     using System.Collections.Generic;
     using System.Net.Mail;
     using System.Drawing.Printing;
-    using System.Collections.Generic;
-    using System.Net.Mail;
     using System.Drawing.Drawing2D;
-    using System.Drawing.Printing;
     using System.Drawing.Imaging;
-    using System.Net.Mail;
     
     
     public partial class assetregisteredit_aspx : sybevan.assetregisteredit, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {

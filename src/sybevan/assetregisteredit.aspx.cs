@@ -17,15 +17,7 @@ using System.Web.Mail;
 
 
 
-using System.Web.UI;
-using System.Data.OleDb;
-using System.Net.Mail;
-using System.Web.Security;
-using System.Web.UI.WebControls;
-using System.Web.UI.WebControls.WebParts;
-using System.Web.UI.HtmlControls;
 using MySql.Data.MySqlClient;
-using System.Data.SqlClient;
 using AjaxControlToolkit;
 
 
