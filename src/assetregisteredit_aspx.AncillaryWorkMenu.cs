@@ -56,24 +56,24 @@ namespace ASP {
             #line hidden
             // The literals supply the fixed markup around each anchor. Keep the alternation when
             // adding an entry, or an anchor ends up outside the tags meant to wrap it.
-            System.Web.UI.LiteralControl __parsed6;
-            System.Web.UI.HtmlControls.HtmlAnchor __parsed7;
-            System.Web.UI.LiteralControl __parsed8;
-            System.Web.UI.HtmlControls.HtmlAnchor __parsed9;
-            System.Web.UI.LiteralControl __parsed10;
-            __parsed6 = this.__BuildControl__control56();
+            System.Web.UI.LiteralControl __ctrl1;
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl2;
+            System.Web.UI.LiteralControl __ctrl3;
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl4;
+            System.Web.UI.LiteralControl __ctrl5;
+            __ctrl1 = this.__BuildControl__control56();
             // AddParsedSubObject appends to Controls, and children render in the order they were
             // appended. Moving one call moves that piece of markup away from the link it frames.
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed6);
-            __parsed7 = this.__BuildControlA1001();
-            __parser.AddParsedSubObject(__parsed7);
-            __parsed8 = this.__BuildControl__control58();
-            __parser.AddParsedSubObject(__parsed8);
-            __parsed9 = this.__BuildControlA1002();
-            __parser.AddParsedSubObject(__parsed9);
-            __parsed10 = this.__BuildControl__control60();
-            __parser.AddParsedSubObject(__parsed10);
+            __parser.AddParsedSubObject(__ctrl1);
+            __ctrl2 = this.__BuildControlA1001();
+            __parser.AddParsedSubObject(__ctrl2);
+            __ctrl3 = this.__BuildControl__control58();
+            __parser.AddParsedSubObject(__ctrl3);
+            __ctrl4 = this.__BuildControlA1002();
+            __parser.AddParsedSubObject(__ctrl4);
+            __ctrl5 = this.__BuildControl__control60();
+            __parser.AddParsedSubObject(__ctrl5);
             // The pairs passed here chain end to end across builders. 13689 + 562 = 14251, which
             // is where the first entry of __control61 begins, so resizing one entry shifts every
             // pair after it.
@@ -214,12 +214,12 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.LiteralControl __parsed1;
+            System.Web.UI.LiteralControl __ctrl1;
             // The label is added as a child control, not set through InnerText. InnerText would
             // HTML-encode the span and show it as literal text.
-            __parsed1 = this.__BuildControl__control63();
+            __ctrl1 = this.__BuildControl__control63();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed1);
+            __parser.AddParsedSubObject(__ctrl1);
             // The label's range, 14586 to 14639, falls inside this anchor's range, 14522 to 14643,
             // because the label is a child of the anchor.
             __PageInspector_SetTraceData(new object[] {
@@ -314,10 +314,10 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.LiteralControl __parsed3;
-            __parsed3 = this.__BuildControl__control65();
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control65();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed3);
+            __parser.AddParsedSubObject(__ctrl1);
             // 14682 + 122 = 14804, which is where __control66 begins.
             __PageInspector_SetTraceData(new object[] {
                     __ctrl, 
@@ -409,10 +409,10 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.LiteralControl __parsed5;
-            __parsed5 = this.__BuildControl__control67();
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control67();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed5);
+            __parser.AddParsedSubObject(__ctrl1);
             // 14822 + 125 = 14947, which is where __control68, the separator that starts the next
             // topic, begins.
             __PageInspector_SetTraceData(new object[] {
@@ -505,10 +505,10 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.LiteralControl __parsed7;
-            __parsed7 = this.__BuildControl__control69();
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control69();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed7);
+            __parser.AddParsedSubObject(__ctrl1);
             // 14973 + 128 = 15101, which is the start of __control70.
             __PageInspector_SetTraceData(new object[] {
                     __ctrl, 
@@ -598,10 +598,10 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.LiteralControl __parsed9;
-            __parsed9 = this.__BuildControl__control71();
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control71();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed9);
+            __parser.AddParsedSubObject(__ctrl1);
             __PageInspector_SetTraceData(new object[] {
                     __ctrl, 
                     null, 
@@ -689,10 +689,10 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.LiteralControl __parsed11;
-            __parsed11 = this.__BuildControl__control73();
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control73();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed11);
+            __parser.AddParsedSubObject(__ctrl1);
             // 15287 + 132 = 15419, which is where the next topic separator begins.
             __PageInspector_SetTraceData(new object[] {
                     __ctrl, 
@@ -783,10 +783,10 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.LiteralControl __parsed13;
-            __parsed13 = this.__BuildControl__control75();
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control75();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed13);
+            __parser.AddParsedSubObject(__ctrl1);
             // 15445 + 114 = 15559, which is the start of __control76.
             __PageInspector_SetTraceData(new object[] {
                     __ctrl, 
@@ -875,10 +875,10 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.LiteralControl __parsed15;
-            __parsed15 = this.__BuildControl__control77();
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control77();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed15);
+            __parser.AddParsedSubObject(__ctrl1);
             // 15598 + 115 = 15713, which is the start of __control78.
             __PageInspector_SetTraceData(new object[] {
                     __ctrl, 
@@ -967,10 +967,10 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.LiteralControl __parsed17;
-            __parsed17 = this.__BuildControl__control79();
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control79();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed17);
+            __parser.AddParsedSubObject(__ctrl1);
             // 15731 + 118 = 15849, which is where the tender topic separator begins.
             __PageInspector_SetTraceData(new object[] {
                     __ctrl, 
@@ -1060,10 +1060,10 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.LiteralControl __parsed19;
-            __parsed19 = this.__BuildControl__control81();
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control81();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed19);
+            __parser.AddParsedSubObject(__ctrl1);
             // 15875 + 117 = 15992, which is the start of __control82.
             __PageInspector_SetTraceData(new object[] {
                     __ctrl, 
@@ -1152,10 +1152,10 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.LiteralControl __parsed21;
-            __parsed21 = this.__BuildControl__control83();
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control83();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed21);
+            __parser.AddParsedSubObject(__ctrl1);
             // 16031 + 118 = 16149, which is the start of __control84.
             __PageInspector_SetTraceData(new object[] {
                     __ctrl, 
@@ -1244,10 +1244,10 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.LiteralControl __parsed23;
-            __parsed23 = this.__BuildControl__control85();
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control85();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed23);
+            __parser.AddParsedSubObject(__ctrl1);
             // 16167 + 121 = 16288, which is where the work-order topic separator begins.
             __PageInspector_SetTraceData(new object[] {
                     __ctrl, 
@@ -1337,10 +1337,10 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.LiteralControl __parsed25;
-            __parsed25 = this.__BuildControl__control87();
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control87();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed25);
+            __parser.AddParsedSubObject(__ctrl1);
             // 16314 + 124 = 16438, which is the start of __control88.
             __PageInspector_SetTraceData(new object[] {
                     __ctrl, 
@@ -1429,10 +1429,10 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.LiteralControl __parsed27;
-            __parsed27 = this.__BuildControl__control89();
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control89();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed27);
+            __parser.AddParsedSubObject(__ctrl1);
             // 16477 + 125 = 16602, which is the start of __control90.
             __PageInspector_SetTraceData(new object[] {
                     __ctrl, 
@@ -1521,10 +1521,10 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.LiteralControl __parsed29;
-            __parsed29 = this.__BuildControl__control91();
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control91();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed29);
+            __parser.AddParsedSubObject(__ctrl1);
             // 16620 + 128 = 16748, which is where the physical-status topic separator begins.
             __PageInspector_SetTraceData(new object[] {
                     __ctrl, 
@@ -1615,10 +1615,10 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.LiteralControl __parsed31;
-            __parsed31 = this.__BuildControl__control93();
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control93();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed31);
+            __parser.AddParsedSubObject(__ctrl1);
             // 16774 + 134 = 16908, which is the start of __control94.
             __PageInspector_SetTraceData(new object[] {
                     __ctrl, 
@@ -1707,10 +1707,10 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.LiteralControl __parsed33;
-            __parsed33 = this.__BuildControl__control95();
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control95();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed33);
+            __parser.AddParsedSubObject(__ctrl1);
             // 16947 + 135 = 17082, which is the start of __control96.
             __PageInspector_SetTraceData(new object[] {
                     __ctrl, 
@@ -1801,10 +1801,10 @@ namespace ASP {
             
             #line default
             #line hidden
-            System.Web.UI.LiteralControl __parsed35;
-            __parsed35 = this.__BuildControl__control97();
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control97();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(__parsed35);
+            __parser.AddParsedSubObject(__ctrl1);
             // 17100 + 138 = 17238, where the range of this final link ends.
             __PageInspector_SetTraceData(new object[] {
                     __ctrl, 
