@@ -235,10 +235,10 @@ namespace ASP {
             // The title text comes only from the literal child added below. An HtmlTitle with no
             // children renders an empty title.
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
-            global::System.Web.UI.LiteralControl @__ctrl6;
-            @__ctrl6 = this.@__BuildControl__control6();
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control6();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(@__ctrl6);
+            @__parser.AddParsedSubObject(@__ctrl1);
 
             #line default
             #line hidden
@@ -770,39 +770,39 @@ namespace ASP {
 
             #line default
             #line hidden
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control3();
+            global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl2;
+            @__ctrl2 = this.@__BuildControl__control4();
+            global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl3;
+            @__ctrl3 = this.@__BuildControl__control5();
             global::System.Web.UI.LiteralControl @__ctrl4;
-            @__ctrl4 = this.@__BuildControl__control3();
+            @__ctrl4 = this.@__BuildControl__control7();
             global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl5;
-            @__ctrl5 = this.@__BuildControl__control4();
-            global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl7;
-            @__ctrl7 = this.@__BuildControl__control5();
+            @__ctrl5 = this.@__BuildControl__control8();
+            global::System.Web.UI.LiteralControl @__ctrl6;
+            @__ctrl6 = this.@__BuildControl__control9();
+            global::System.Web.UI.HtmlControls.HtmlLink @__ctrl7;
+            @__ctrl7 = this.@__BuildControl__control10();
             global::System.Web.UI.LiteralControl @__ctrl8;
-            @__ctrl8 = this.@__BuildControl__control7();
-            global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl9;
-            @__ctrl9 = this.@__BuildControl__control8();
-            global::System.Web.UI.LiteralControl @__ctrl10;
-            @__ctrl10 = this.@__BuildControl__control9();
+            @__ctrl8 = this.@__BuildControl__control11();
+            global::System.Web.UI.HtmlControls.HtmlLink @__ctrl9;
+            @__ctrl9 = this.@__BuildControl__control12();
+            global::System.Web.UI.HtmlControls.HtmlLink @__ctrl10;
+            @__ctrl10 = this.@__BuildControl__control13();
             global::System.Web.UI.HtmlControls.HtmlLink @__ctrl11;
-            @__ctrl11 = this.@__BuildControl__control10();
-            global::System.Web.UI.LiteralControl @__ctrl12;
-            @__ctrl12 = this.@__BuildControl__control11();
-            global::System.Web.UI.HtmlControls.HtmlLink @__ctrl13;
-            @__ctrl13 = this.@__BuildControl__control12();
-            global::System.Web.UI.HtmlControls.HtmlLink @__ctrl14;
-            @__ctrl14 = this.@__BuildControl__control13();
-            global::System.Web.UI.HtmlControls.HtmlLink @__ctrl15;
-            @__ctrl15 = this.@__BuildControl__control14();
-            global::System.Web.UI.HtmlControls.HtmlLink @__ctrl16;
-            @__ctrl16 = this.@__BuildControl__control15();
-            global::System.Web.UI.LiteralControl @__ctrl17;
-            @__ctrl17 = this.@__BuildControl__control16();
+            @__ctrl11 = this.@__BuildControl__control14();
+            global::System.Web.UI.HtmlControls.HtmlLink @__ctrl12;
+            @__ctrl12 = this.@__BuildControl__control15();
+            global::System.Web.UI.LiteralControl @__ctrl13;
+            @__ctrl13 = this.@__BuildControl__control16();
             // All child controls are built before any is added. The builders do not depend on each
             // other, so build order is free, but the AddParsedSubObject calls below fix the order
             // in which head children render.
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
 
             #line 17 ".\\assetregisteredit.aspx"
-            @__parser.AddParsedSubObject(@__ctrl4);
+            @__parser.AddParsedSubObject(@__ctrl1);
 
             #line default
             #line hidden
@@ -812,67 +812,67 @@ namespace ASP {
             // literal. This keeps it within the first 1024 bytes of the document, where HTML
             // parsers look for the encoding declaration; moving large content above it could push
             // it out of that range.
-            @__parser.AddParsedSubObject(@__ctrl5);
+            @__parser.AddParsedSubObject(@__ctrl2);
 
             #line default
             #line hidden
             
             #line 21 ".\\assetregisteredit.aspx"
-            @__parser.AddParsedSubObject(@__ctrl7);
+            @__parser.AddParsedSubObject(@__ctrl3);
 
             #line default
             #line hidden
             
             #line 24 ".\\assetregisteredit.aspx"
-            @__parser.AddParsedSubObject(@__ctrl8);
+            @__parser.AddParsedSubObject(@__ctrl4);
 
             #line default
             #line hidden
             
             #line 28 ".\\assetregisteredit.aspx"
-            @__parser.AddParsedSubObject(@__ctrl9);
+            @__parser.AddParsedSubObject(@__ctrl5);
 
             #line default
             #line hidden
             
             #line 30 ".\\assetregisteredit.aspx"
-            @__parser.AddParsedSubObject(@__ctrl10);
+            @__parser.AddParsedSubObject(@__ctrl6);
 
             #line default
             #line hidden
             
             #line 33 ".\\assetregisteredit.aspx"
-            @__parser.AddParsedSubObject(@__ctrl11);
+            @__parser.AddParsedSubObject(@__ctrl7);
 
             #line default
             #line hidden
             
             #line 34 ".\\assetregisteredit.aspx"
-            @__parser.AddParsedSubObject(@__ctrl12);
+            @__parser.AddParsedSubObject(@__ctrl8);
 
             #line default
             #line hidden
             
             #line 36 ".\\assetregisteredit.aspx"
-            @__parser.AddParsedSubObject(@__ctrl13);
+            @__parser.AddParsedSubObject(@__ctrl9);
 
             #line default
             #line hidden
             
             #line 37 ".\\assetregisteredit.aspx"
-            @__parser.AddParsedSubObject(@__ctrl14);
+            @__parser.AddParsedSubObject(@__ctrl10);
 
             #line default
             #line hidden
             
             #line 38 ".\\assetregisteredit.aspx"
-            @__parser.AddParsedSubObject(@__ctrl15);
+            @__parser.AddParsedSubObject(@__ctrl11);
 
             #line default
             #line hidden
             
             #line 39 ".\\assetregisteredit.aspx"
-            @__parser.AddParsedSubObject(@__ctrl16);
+            @__parser.AddParsedSubObject(@__ctrl12);
 
             #line default
             #line hidden
@@ -880,7 +880,7 @@ namespace ASP {
             #line 44 ".\\assetregisteredit.aspx"
             // The large literal with the analytics script and the page styles is added last, so
             // its rules follow the linked stylesheets and win ties in the cascade.
-            @__parser.AddParsedSubObject(@__ctrl17);
+            @__parser.AddParsedSubObject(@__ctrl13);
 
             #line default
             #line hidden
@@ -1094,13 +1094,13 @@ namespace ASP {
 
             #line default
             #line hidden
-            global::System.Web.UI.LiteralControl @__ctrl20;
-            @__ctrl20 = this.@__BuildControl__control20();
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control20();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
 
             #line 483 ".\\assetregisteredit.aspx"
             // The separator text is the span's only child.
-            @__parser.AddParsedSubObject(@__ctrl20);
+            @__parser.AddParsedSubObject(@__ctrl1);
 
             #line default
             #line hidden
@@ -1253,20 +1253,20 @@ namespace ASP {
             #line hidden
             // The caption literal is added before the label, so the user name renders after the
             // caption inside the same white span.
-            global::System.Web.UI.LiteralControl @__ctrl22;
-            @__ctrl22 = this.@__BuildControl__control22();
-            System.Web.UI.WebControls.Label @__ctrl23;
-            @__ctrl23 = this.@__BuildControllblUser();
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control22();
+            System.Web.UI.WebControls.Label @__ctrl2;
+            @__ctrl2 = this.@__BuildControllblUser();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
 
             #line 485 ".\\assetregisteredit.aspx"
-            @__parser.AddParsedSubObject(@__ctrl22);
+            @__parser.AddParsedSubObject(@__ctrl1);
 
             #line default
             #line hidden
             
             #line 485 ".\\assetregisteredit.aspx"
-            @__parser.AddParsedSubObject(@__ctrl23);
+            @__parser.AddParsedSubObject(@__ctrl2);
 
             #line default
             #line hidden
@@ -1419,12 +1419,12 @@ namespace ASP {
 
             #line default
             #line hidden
-            global::System.Web.UI.LiteralControl @__ctrl25;
-            @__ctrl25 = this.@__BuildControl__control25();
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control25();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
 
             #line 512 ".\\assetregisteredit.aspx"
-            @__parser.AddParsedSubObject(@__ctrl25);
+            @__parser.AddParsedSubObject(@__ctrl1);
 
             #line default
             #line hidden
@@ -1590,12 +1590,12 @@ namespace ASP {
 
             #line default
             #line hidden
-            global::System.Web.UI.LiteralControl @__ctrl28;
-            @__ctrl28 = this.@__BuildControl__control28();
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control28();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
 
             #line 552 ".\\assetregisteredit.aspx"
-            @__parser.AddParsedSubObject(@__ctrl28);
+            @__parser.AddParsedSubObject(@__ctrl1);
 
             #line default
             #line hidden
@@ -1700,12 +1700,12 @@ namespace ASP {
 
             #line default
             #line hidden
-            global::System.Web.UI.LiteralControl @__ctrl30;
-            @__ctrl30 = this.@__BuildControl__control30();
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control30();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
 
             #line 553 ".\\assetregisteredit.aspx"
-            @__parser.AddParsedSubObject(@__ctrl30);
+            @__parser.AddParsedSubObject(@__ctrl1);
 
             #line default
             #line hidden
@@ -1810,12 +1810,12 @@ namespace ASP {
 
             #line default
             #line hidden
-            global::System.Web.UI.LiteralControl @__ctrl32;
-            @__ctrl32 = this.@__BuildControl__control32();
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.@__BuildControl__control32();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
 
             #line 554 ".\\assetregisteredit.aspx"
-            @__parser.AddParsedSubObject(@__ctrl32);
+            @__parser.AddParsedSubObject(@__ctrl1);
 
             #line default
             #line hidden
