@@ -16,12 +16,12 @@ namespace ASP {
     using System.Drawing.Imaging;
     
     
+    /// <summary>
+    /// Inherits the page's code-behind class. IRequiresSessionState gives this handler read and
+    /// write access to session state on every request.
+    /// </summary>
     public partial class assetregisteredit_aspx : sybevan.assetregisteredit, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
-        /// <summary>
-        /// Inherits the page's code-behind class. IRequiresSessionState gives this handler read and
-        /// write access to session state on every request.
-        /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control488() {
             // Whitespace literal that sits between the calendar extender and the end-date text box

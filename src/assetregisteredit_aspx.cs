@@ -16,13 +16,13 @@ namespace ASP {
     using System.Xml.Linq;
     
     
+    /// <summary>
+    /// This page class derives from sybevan.assetregisteredit, where linkLogout_Click is defined.
+    /// IRequiresSessionState gives each request read and write access to session state.
+    /// </summary>
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class assetregisteredit_aspx : global::sybevan.assetregisteredit, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
-        /// <summary>
-        /// This page class derives from sybevan.assetregisteredit, where linkLogout_Click is defined.
-        /// IRequiresSessionState gives each request read and write access to session state.
-        /// </summary>
         private static bool @__initialized;
         
         /// <summary>
